@@ -1,0 +1,14 @@
+using Entegrator_Core.Contracts.Class.Base;
+
+namespace Entegrator_Core.Contracts.Class
+{
+    /// <summary>
+    /// Echoes the belge_no and uuid of the accepted document.
+    /// </summary>
+    public class AcceptDocumentResponse : IntegratorResponseBase
+    {
+
+        public string? belge_no { get; set; }
+        public string? uuid { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using Entegrator_Core.Contracts.Class.Base;
+
+namespace Entegrator_Core.Contracts.Class
+{
+  /// <summary>
+  /// Despite its name, base64 holds raw PDF bytes.
+  /// </summary>
+  public  class HtmlConvertToPdfResponse:IntegratorResponseBase
+    {
+        public byte[]? base64 { get; set; }
+    }
+}
