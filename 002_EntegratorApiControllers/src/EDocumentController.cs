@@ -1,5 +1,7 @@
 using Entegrator_Core.Contracts.Class;
+using Entegrator_Core.Contracts.Class.Base;
 using Entegrator_Core.Contracts.Class.CreateModels;
+using Entegrator_Core.Contracts.Enums;
 using Entegrator_Core.Services;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
@@ -95,8 +97,8 @@ namespace Entegrator_Api.Controllers
                 belge_no = $"{request.belge.belge.belge_seri_no}{request.belge.belge.belge_no}",
                 gonderici_vkn_tckn = vknTckn,
                 gonderici_alias = request.sifre_bilgileri.ws_eposta,
-                alici_alias = request.belge.belge_taraflari!.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.tarafi.alias,
-                alici_vkn_tckn = request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.cari.vergi_kimlik_no is null || string.IsNullOrWhiteSpace(request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.cari.vergi_kimlik_no) ? request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.cari.tc_kimlik_no : request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.cari.vergi_kimlik_no,
+                alici_alias = request.belge.belge_taraflari!.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.tarafi.alias,
+                alici_vkn_tckn = request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.cari.vergi_kimlik_no is null || string.IsNullOrWhiteSpace(request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.cari.vergi_kimlik_no) ? request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.cari.tc_kimlik_no : request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.cari.vergi_kimlik_no,
                 belge = response.base64,
             };
 
@@ -202,6 +204,15 @@ namespace Entegrator_Api.Controllers
             return Ok(result);
         }
 
+        [HttpPost("/invoice/getcounter")]
+        [Tags("EInvoice")]
+        public async Task<IActionResult> GetInvoiceCounter([FromBody] IntegratorRequestBase request, CancellationToken ct)
+        {
+
+            var result = await _invoiceService.GetCounterAsync(request, ct);
+            return Ok(result);
+        }
+
         [HttpPost("/earchive/create")]
         [Tags("EArchive")]
         public async Task<IActionResult> CreateEarchive([FromBody] CreateDocumentRequest request, CancellationToken ct)
@@ -268,8 +279,8 @@ namespace Entegrator_Api.Controllers
                 belge_no = $"{request.belge.belge.belge_seri_no}{request.belge.belge.belge_no}",
                 gonderici_vkn_tckn = vknTckn,
                 gonderici_alias = request.sifre_bilgileri.ws_eposta,
-                alici_alias = request.belge.belge_taraflari!.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.tarafi.alias,
-                alici_vkn_tckn = request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.cari.vergi_kimlik_no is null || string.IsNullOrWhiteSpace(request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.cari.vergi_kimlik_no) ? request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.cari.tc_kimlik_no : request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.cari.vergi_kimlik_no,
+                alici_alias = request.belge.belge_taraflari!.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.tarafi.alias,
+                alici_vkn_tckn = request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.cari.vergi_kimlik_no is null || string.IsNullOrWhiteSpace(request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.cari.vergi_kimlik_no) ? request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.cari.tc_kimlik_no : request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.cari.vergi_kimlik_no,
                 belge = response.base64,
             };
 
@@ -424,8 +435,8 @@ namespace Entegrator_Api.Controllers
                 belge_no = $"{request.belge.belge.belge_seri_no}{request.belge.belge.belge_no}",
                 gonderici_vkn_tckn = vknTckn,
                 gonderici_alias = request.sifre_bilgileri.ws_eposta,
-                alici_alias = request.belge.belge_taraflari!.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.tarafi.alias,
-                alici_vkn_tckn = request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.cari.vergi_kimlik_no is null || string.IsNullOrWhiteSpace(request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.cari.vergi_kimlik_no) ? request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.cari.tc_kimlik_no : request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.cari.vergi_kimlik_no,
+                alici_alias = request.belge.belge_taraflari!.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.tarafi.alias,
+                alici_vkn_tckn = request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.cari.vergi_kimlik_no is null || string.IsNullOrWhiteSpace(request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.cari.vergi_kimlik_no) ? request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.cari.tc_kimlik_no : request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.cari.vergi_kimlik_no,
                 belge = response.base64,
             };
 
@@ -597,8 +608,8 @@ namespace Entegrator_Api.Controllers
                 belge_no = $"{request.belge.belge.belge_seri_no}{request.belge.belge.belge_no}",
                 gonderici_vkn_tckn = vknTckn,
                 gonderici_alias = request.sifre_bilgileri.ws_eposta,
-                alici_alias = request.belge.belge_taraflari!.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.tarafi.alias,
-                alici_vkn_tckn = request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.cari.vergi_kimlik_no is null || string.IsNullOrWhiteSpace(request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.cari.vergi_kimlik_no) ? request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.cari.tc_kimlik_no : request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.cari.vergi_kimlik_no,
+                alici_alias = request.belge.belge_taraflari!.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.tarafi.alias,
+                alici_vkn_tckn = request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.cari.vergi_kimlik_no is null || string.IsNullOrWhiteSpace(request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.cari.vergi_kimlik_no) ? request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.cari.tc_kimlik_no : request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.cari.vergi_kimlik_no,
                 belge = response.base64,
             };
 
@@ -744,8 +755,8 @@ namespace Entegrator_Api.Controllers
                 belge_no = $"{request.belge.belge.belge_seri_no}{request.belge.belge.belge_no}",
                 gonderici_vkn_tckn = vknTckn,
                 gonderici_alias = request.sifre_bilgileri.ws_eposta,
-                alici_alias = request.belge.belge_taraflari!.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.tarafi.alias,
-                alici_vkn_tckn = request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.cari.vergi_kimlik_no is null || string.IsNullOrWhiteSpace(request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.cari.vergi_kimlik_no) ? request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.cari.tc_kimlik_no : request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == 1000)?.cari.vergi_kimlik_no,
+                alici_alias = request.belge.belge_taraflari!.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.tarafi.alias,
+                alici_vkn_tckn = request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.cari.vergi_kimlik_no is null || string.IsNullOrWhiteSpace(request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.cari.vergi_kimlik_no) ? request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.cari.tc_kimlik_no : request.belge.belge_taraflari?.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.cari.vergi_kimlik_no,
                 belge = response.base64,
             };
 

@@ -8,7 +8,7 @@ namespace ALLEVEXEmmService {
     public enum Result : int {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        Successful = 0,
+        Success = 0,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Error = 1,

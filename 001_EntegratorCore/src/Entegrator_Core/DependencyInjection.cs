@@ -1,11 +1,23 @@
 using System;
 using Entegrator_Core.Contracts.Interface;
+#if ALLEVEX
 using Entegrator_Core.Integrators.ALLEVEX;
+#endif
+#if EDM
 using Entegrator_Core.Integrators.EDM;
+#endif
+#if GIB
 using Entegrator_Core.Integrators.GIB;
+#endif
+#if NIL
 using Entegrator_Core.Integrators.NIL;
+#endif
+#if SOVOS
 using Entegrator_Core.Integrators.Sovos;
+#endif
+#if SYSMOND
 using Entegrator_Core.Integrators.Sysmond;
+#endif
 using Entegrator_Core.Registry;
 using Entegrator_Core.Services;
 using Microsoft.Extensions.DependencyInjection;
@@ -34,16 +46,29 @@ public static class DependencyInjection
 
         // Call order sets the enumeration order of the integrator interfaces and which
         // registration wins a single resolve.
+#if EDM
         services.AddEDMIntegrator();
+#endif
+#if GIB
         services.AddGIBIntegrator();
+#endif
+#if SYSMOND
         services.AddSysmondIntegrator();
+#endif
+#if ALLEVEX
         services.AddAllevexIntegrator();
+#endif
+#if SOVOS
         services.AddSovosIntegrator();
+#endif
+#if NIL
         services.AddNilIntegrator();
+#endif
 
         return services;
     }
 
+#if EDM
     private static IServiceCollection AddEDMIntegrator(this IServiceCollection services)
     {
         services.AddScoped<EdmIntegratorService>();
@@ -59,7 +84,9 @@ public static class DependencyInjection
         services.AddScoped<IEmmIntegrator>(sp => sp.GetRequiredService<EdmIntegratorService>());
         return services;
     }
+#endif
 
+#if GIB
     private static IServiceCollection AddGIBIntegrator(this IServiceCollection services)
     {
         services.AddScoped<GibIntegratorService>();
@@ -73,7 +100,9 @@ public static class DependencyInjection
         services.AddScoped<IEArchiveIntegrator>(sp => sp.GetRequiredService<GibIntegratorService>());
         return services;
     }
+#endif
 
+#if SYSMOND
     private static IServiceCollection AddSysmondIntegrator(this IServiceCollection services)
     {
         // Named client; only code that asks IHttpClientFactory for the name "Sysmond" gets this
@@ -94,7 +123,9 @@ public static class DependencyInjection
         services.AddScoped<IEDespatchIntegrator>(sp => sp.GetRequiredService<SysmondIntegratorService>());
         return services;
     }
+#endif
 
+#if ALLEVEX
     private static IServiceCollection AddAllevexIntegrator(this IServiceCollection services)
     {
         services.AddScoped<AllevexIntegratorService>();
@@ -104,7 +135,9 @@ public static class DependencyInjection
         services.AddScoped<IEDespatchIntegrator>(sp => sp.GetRequiredService<AllevexIntegratorService>());
         return services;
     }
+#endif
 
+#if SOVOS
     private static IServiceCollection AddSovosIntegrator(this IServiceCollection services)
     {
         services.AddScoped<SovosIntegratorService>();
@@ -114,7 +147,9 @@ public static class DependencyInjection
         services.AddScoped<IEDespatchIntegrator>(sp => sp.GetRequiredService<SovosIntegratorService>());
         return services;
     }
+#endif
 
+#if NIL
     private static IServiceCollection AddNilIntegrator(this IServiceCollection services)
     {
         services.AddScoped<NilIntegratorService>();
@@ -124,4 +159,5 @@ public static class DependencyInjection
         services.AddScoped<IEDespatchIntegrator>(sp => sp.GetRequiredService<NilIntegratorService>());
         return services;
     }
+#endif
 }

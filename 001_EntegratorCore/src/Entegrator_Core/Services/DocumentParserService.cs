@@ -18,7 +18,7 @@ namespace Entegrator_Core.Services
     public class DocumentParserService
     {
         private readonly ILogger<DocumentParserService> _logger;
-        private const string PdfServiceUrl = "http://203.0.113.10:3001";
+        public static string PdfServiceUrl = "http://203.0.113.10:3001";
 
         private static readonly XmlReaderSettings ReaderSettings = new()
         {
@@ -480,6 +480,7 @@ namespace Entegrator_Core.Services
                     ? (int)StatusEnumHelper.GeneraDocumentTypeMap(typeVal)
                     : 9999),
                 doviz_kuru = doviz_kuru ?? (decimal?)null,
+                belge_hareket_lk = belgeHareket,
             };
 
 

@@ -4,8 +4,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Entegrator_Core.Contracts.Class;
 using Entegrator_Core.Contracts.Interface;
-using Entegrator_Core.Exceptions;
-using Entegrator_Core.Factories;
 using Entegrator_Core.Helpers;
 using Entegrator_Core.Registry;
 using Microsoft.Extensions.Logging;

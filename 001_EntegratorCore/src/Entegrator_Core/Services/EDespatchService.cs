@@ -234,8 +234,8 @@ namespace Entegrator_Core.Services
             _logger.LogInformation("İrsaliye UBLi indiriliyor: {UUID} | {Integrator}", request.uuid, request.entegrator_tipi);
             try
             {
-                var integrator = _registry.Resolve<IInvoiceIntegrator>(request.entegrator_tipi);
-                var result = await integrator.GetInvoiceUBLWithDataAsync(request, ct);
+                var integrator = _registry.Resolve<IEDespatchIntegrator>(request.entegrator_tipi);
+                var result = await integrator.GetDespatchUBLWithDataAsync(request, ct);
 
                 if (result.success == true)
                 {
@@ -288,8 +288,8 @@ namespace Entegrator_Core.Services
             _logger.LogInformation("İrsaliye PDFi indiriliyor: {UUID} | {Integrator}", request.uuid, request.entegrator_tipi);
             try
             {
-                var integrator = _registry.Resolve<IInvoiceIntegrator>(request.entegrator_tipi);
-                var result = await integrator.GetInvoiceUBLToPDFAsync(request, ct);
+                var integrator = _registry.Resolve<IEDespatchIntegrator>(request.entegrator_tipi);
+                var result = await integrator.GetDespatchUBLToPDFAsync(request, ct);
 
                 if (result.success == true)
                 {

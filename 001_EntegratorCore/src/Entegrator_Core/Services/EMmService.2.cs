@@ -29,25 +29,25 @@ namespace Entegrator_Core.Services
                 var alici_etiketler = request.belge.belge_taraflari.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == Contracts.Enums.BelgeTarafiLk.AliciMusteri)?.etiket.ToList();
                 // The buyer is read here without a null check, so the request must always include
                 // a buyer party.
-                var alici_partyIdType = PartyIdentificationBuilder(alici.vergi_kimlik_no, alici.tc_kimlik_no, alici_etiketler);
-                var (alici_partyNameType, alici_personType) = PartyNameBuilder(alici.vergi_kimlik_no, alici.tc_kimlik_no, alici.unvan, alici.adi, alici.soyadi);
+                var alici_partyIdType = BuildPartyIdentifications(alici.vergi_kimlik_no, alici.tc_kimlik_no, alici_etiketler);
+                var (alici_partyNameType, alici_personType) = BuildPartyNameOrPerson(alici.vergi_kimlik_no, alici.tc_kimlik_no, alici.unvan, alici.adi, alici.soyadi);
                 // The shipping party is optional. The null-conditional reads below pass nulls to
                 // the builders when it is absent.
                 var sevkEden = request.belge.belge_taraflari.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == Contracts.Enums.BelgeTarafiLk.SevkYeri)?.cari;
                 var sevk_yeri = request.belge.belge_taraflari.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == Contracts.Enums.BelgeTarafiLk.SevkYeri)?.adres;
                 var sevkEden_etiketler = request.belge.belge_taraflari.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == Contracts.Enums.BelgeTarafiLk.SevkYeri)?.etiket.ToList();
                 // With no shipping party, every argument here is null.
-                var sevkEden_partyIdType = PartyIdentificationBuilder(sevkEden?.vergi_kimlik_no, sevkEden?.tc_kimlik_no, sevkEden_etiketler);
-                var (sevkEden_partyNameType, sevkEden_personType) = PartyNameBuilder(sevkEden?.vergi_kimlik_no, sevkEden?.tc_kimlik_no, sevkEden?.unvan, sevkEden?.adi, sevkEden?.soyadi);
+                var sevkEden_partyIdType = BuildPartyIdentifications(sevkEden?.vergi_kimlik_no, sevkEden?.tc_kimlik_no, sevkEden_etiketler);
+                var (sevkEden_partyNameType, sevkEden_personType) = BuildPartyNameOrPerson(sevkEden?.vergi_kimlik_no, sevkEden?.tc_kimlik_no, sevkEden?.unvan, sevkEden?.adi, sevkEden?.soyadi);
                 // The company, its branch and its labels are read without null checks, so the
                 // request must always carry them.
                 var firma = request.belge.firma.firma;
                 var firma_subesi = request.belge.firma.sube;
                 var firma_etiketler = request.belge.firma.etiket.ToList();
-                var firma_partyIdType = PartyIdentificationBuilder(firma.vergi_kimlik_no, firma.tc_kimlik_no, firma_etiketler);
-                var (firma_partyNameType, firma_personType) = PartyNameBuilder(firma.vergi_kimlik_no, firma.tc_kimlik_no, firma.unvan, firma.adi, firma.soyadi);
+                var firma_partyIdType = BuildPartyIdentifications(firma.vergi_kimlik_no, firma.tc_kimlik_no, firma_etiketler);
+                var (firma_partyNameType, firma_personType) = BuildPartyNameOrPerson(firma.vergi_kimlik_no, firma.tc_kimlik_no, firma.unvan, firma.adi, firma.soyadi);
                 var firma_sevk_yeri = request.belge.firma.sevk_yeri;
-                UblTr.Common.DocumentReferenceType[] additionalDocRef = CreateNoteCreateAdditionalDocRef();
+                UblTr.Common.DocumentReferenceType[] additionalDocRef = UBLExtensionHelpers.GenerateDocumentReferences(request);
                 // A null payable amount is spelled out as zero, and a missing currency is treated
                 // as Turkish lira.
                 var priceTxt = Helpers.StaticHelpers.MoneyToTextWithCurrencyType(request.belge.belge.odenecek ?? 0m, request.belge.belge.doviz_cinsi_lk ?? Contracts.Enums.DovizCinsiLk.TurkLirasi);
@@ -56,11 +56,11 @@ namespace Entegrator_Core.Services
                 // Each call on the same request adds one more such note.
                 notes.Add(new Notlar { aciklama = priceTxt });
                 var banka = request.belge.firma.banka;
-                var noteType = CreateNote(EArchiveStaticNoteField, notes, banka);
+                var noteType = BuildNotes(EArchiveStaticNoteField, notes, banka);
 
                 // If the document date is missing, GetValueOrDefault passes DateTime's default
                 // value to the exchange rate builder instead of null.
-                var pricingExchangeRate = BelgeExchangeRateType(request.belge.belge.doviz_cinsi_lk.GetValueOrDefault(), request.belge.belge.doviz_cinsi_lk_fatura_kodu, request.belge.belge.doviz_kuru, request.belge.belge.belge_tarihi.GetValueOrDefault());
+                var pricingExchangeRate = BuildExchangeRate(request.belge.belge.doviz_cinsi_lk.GetValueOrDefault(), request.belge.belge.doviz_cinsi_lk_fatura_kodu, request.belge.belge.doviz_kuru, request.belge.belge.belge_tarihi.GetValueOrDefault());
                 //* hesap/ödeme yöntemleri eksik alan var mı kontrollleri
                 var odemeler = request.belge.ekler.odeme;
                 // Both payment checks run before any part of the credit note is assembled.
@@ -242,6 +242,8 @@ namespace Entegrator_Core.Services
 
 
                 CrediNoteDocType.PricingExchangeRate = pricingExchangeRate;
+                CrediNoteDocType.PaymentMeans = BuildPaymentMeans(odemeler);
+                CrediNoteDocType.PaymentTerms = BuildPaymentTerms(odemeler);
 
 
                 // The document tax total uses the vergi field. A null value becomes 0.
@@ -252,7 +254,7 @@ namespace Entegrator_Core.Services
                             // Tax subtotals are set to null rather than an empty array when there
                             // are none, so no empty element is written.
                             TaxAmount = new TaxAmountType { currencyID = request.belge.belge.doviz_cinsi_lk_fatura_kodu, Value = request.belge.belge.vergi ?? 0m},
-                            TaxSubtotal = request.belge.belge_vergi_toplamlari.Count > 0 ? [.. request.belge.belge_vergi_toplamlari.Select(BelgeVergiToplamlari)] : null
+                            TaxSubtotal = request.belge.belge_vergi_toplamlari.Count > 0 ? [.. request.belge.belge_vergi_toplamlari.Select(v => TaxSubtotalTypeConvertor(request, v))] : null
                         }
                 ];
 

@@ -130,6 +130,30 @@ namespace Entegrator_Core.Services
             }
             return null;
         }
+        /// <summary>
+        /// Checks the account fields of a given payment record that BuildPaymentMeans writes (the
+        /// IBAN and its currency); no payment record passes.
+        /// </summary>
+        internal static void BankaKontrolu(Odemeler? odemeler)
+        {
+            if (odemeler == null)
+                return;
+            if (string.IsNullOrWhiteSpace(odemeler.odeme_iban_no))
+                throw new ArgumentException("Ödeme bilgisinde IBAN numarası eksik.");
+            if (string.IsNullOrWhiteSpace(odemeler.doviz_cinsi_lk_fatura_kodu))
+                throw new ArgumentException("Ödeme bilgisinde hesabın döviz cinsi eksik.");
+        }
+
+        /// <summary>
+        /// Checks that a given payment record carries the payment means code that BuildPaymentMeans
+        /// writes; no payment record passes.
+        /// </summary>
+        internal static void OdemeKontrolu(Odemeler? odemeler)
+        {
+            if (odemeler != null && string.IsNullOrWhiteSpace(odemeler.odeme_sekli_lk_fatura_kodu))
+                throw new ArgumentException("Ödeme bilgisinde ödeme şekli kodu eksik.");
+        }
+
         internal static PaymentMeansType[]? BuildPaymentMeans(Odemeler? odemeler)
         {
             if (odemeler == null)

@@ -1,8 +1,4 @@
-using Entegrator_Core.Contracts.Class.ApiModels;
 using Entegrator_Core.Contracts.Class.CreateModels;
-using Entegrator_Core.Contracts.Class.EArchiveModels;
-using Entegrator_Core.Contracts.Class.SyncModels;
-using Entegrator_Core.Contracts.Interfaces;
 using Microsoft.Extensions.Caching.Memory;
 using RestSharp;
 using System.Net.Http.Headers;
@@ -19,7 +15,7 @@ namespace Entegrator_Core.Services
         /// reported in the document currency. A null numeric field becomes 0 rather than being left
         /// out.
         /// </summary>
-        private TaxSubtotalType TaxSubtotalTypeConvertor(BelgeVergiToplamlari kdv)
+        internal static TaxSubtotalType TaxSubtotalTypeConvertor(CreateDocumentRequest request, BelgeVergiToplamlari kdv)
         {
             // Tax amount and transaction-currency tax amount both come from SV_tutar, so the two
             // are always equal. A null tax name or code falls back to "KDV" and "0015".

@@ -5,15 +5,8 @@ using Microsoft.Extensions.Logging;
 using Entegrator_Core.Contracts.Class;
 using Entegrator_Core.Contracts.Class.CreateModels;
 using Entegrator_Core.Contracts.Interface;
-using Entegrator_Core.Profiles.Emm;
-using Entegrator_Core.Profiles.Irsaliye;
 using Entegrator_Core.Registry;
-using Entegrator_Core.Services.Models;
 using UblTr.Common;
-using UblTr.Despatch;
-using UblTr.DocumentReferenceUtility;
-using UblTr.Irsaliye;
-using UblTr.TaxTotalUtility;
 
 namespace Entegrator_Core.Services
 {

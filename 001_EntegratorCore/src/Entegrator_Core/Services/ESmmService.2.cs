@@ -6,19 +6,13 @@ using System.ServiceModel;
 using System.Xml.Serialization;
 using Entegrator_Core.Contracts.Enums;
 using Entegrator_Core.Contracts.Class.CreateModels;
-using Entegrator_Core.Contracts.Class.Mükellef;
 using Entegrator_Core.Contracts.Class.Base;
-using Entegrator_Core.Signer;
-using Entegrator_Core.Basis;
 using Microsoft.Extensions.Caching.Memory;
 using Microsoft.Extensions.Options;
 using System.IO.Compression;
-using ESMM.Service;
 using UblTr.Serialization;
-using UblTr.UnqualifiedDataTypes;
 using UblTr.Common;
 using UblTr.MainDoc;
-using EksSoap;
 
 namespace Entegrator_Core.Services
 {
@@ -66,8 +60,8 @@ namespace Entegrator_Core.Services
                 // Both identifiers are passed and the helper decides which to use. The same
                 // pattern is applied to the issuing firm below, so both parties are built the same
                 // way.
-                var partyIdentifications = GetPartyIdentificationType(müşteri.vergi_kimlik_no, müşteri.tc_kimlik_no, cariEtiketleri);
-                var (partyName, person) = GetPartyPerson(müşteri.vergi_kimlik_no, müşteri.tc_kimlik_no, müşteri.unvan, müşteri.adi, müşteri.soyadi);
+                var partyIdentifications = BuildPartyIdentifications(müşteri.vergi_kimlik_no, müşteri.tc_kimlik_no, cariEtiketleri);
+                var (partyName, person) = BuildPartyNameOrPerson(müşteri.vergi_kimlik_no, müşteri.tc_kimlik_no, müşteri.unvan, müşteri.adi, müşteri.soyadi);
 
                 #endregion
 
@@ -80,14 +74,14 @@ namespace Entegrator_Core.Services
 
                 var firmaEtiketleri = request.belge.firma.etiket.ToList();
 
-                var partyIdentificationsFirma = GetPartyIdentificationType(firma.vergi_kimlik_no, firma.tc_kimlik_no, firmaEtiketleri);
-                var (partyNameFirma, personFirma) = GetPartyPerson(firma.vergi_kimlik_no, firma.tc_kimlik_no, firma.unvan, firma.adi, firma.soyadi);
+                var partyIdentificationsFirma = BuildPartyIdentifications(firma.vergi_kimlik_no, firma.tc_kimlik_no, firmaEtiketleri);
+                var (partyNameFirma, personFirma) = BuildPartyNameOrPerson(firma.vergi_kimlik_no, firma.tc_kimlik_no, firma.unvan, firma.adi, firma.soyadi);
 
                 #endregion
 
                 #region AYLIK ABONELİK ÖDEMESİ
-                // These document references come from the helper and do not depend on the request.
-                var AdditionalDocumentReferences = AymArchieveHelpers.GetAdditionalDocumentReferencesAym();
+                // The document reference that embeds the firm's XSLT from the request.
+                var AdditionalDocumentReferences = UBLExtensionHelpers.GenerateDocumentReferences(request);
                 #endregion
 
                 #region BANKA
@@ -103,7 +97,7 @@ namespace Entegrator_Core.Services
                 // for PayableAmount.
                 var yaziile = StaticHelpers.MoneyToTextWithCurrencyType(request.belge.belge.odenecek ?? 0, request.belge.belge.doviz_cinsi_lk ?? DovizCinsiLk.TurkLirasi);
 
-                // This must run before GetNotlar so the text ends up in the output notes. It adds
+                // This must run before BuildNotes so the text ends up in the output notes. It adds
                 // to the caller's list, so calling this method twice on one request adds the note
                 // twice.
                 request.belge.ekler.notlar.Add(new Notlar
@@ -114,10 +108,10 @@ namespace Entegrator_Core.Services
                 #endregion
 
                 // The bank details travel as notes instead of a separate payment element.
-                var notlar = GetNotlar(request.belge.ekler.notlar, banka);
+                var notlar = BuildNotes(request.belge.ekler.notlar, banka);
                 // A null currency becomes the enum's default value, and a null document date
                 // becomes DateTime.MinValue. The rate is built from those values, not skipped.
-                var exchangeRate = BuildPricingExchangeRate(request.belge.belge.doviz_cinsi_lk.GetValueOrDefault(), request.belge.belge.doviz_cinsi_lk_fatura_kodu, request.belge.belge.doviz_kuru, request.belge.belge.belge_tarihi.GetValueOrDefault());
+                var exchangeRate = BuildExchangeRate(request.belge.belge.doviz_cinsi_lk.GetValueOrDefault(), request.belge.belge.doviz_cinsi_lk_fatura_kodu, request.belge.belge.doviz_kuru, request.belge.belge.belge_tarihi.GetValueOrDefault());
 
                 // ID joins series and number with no separator, so series "A" and number
                 // "000000001" give "A000000001". Line IDs are 1-based positions in satirlar order.
@@ -246,23 +240,23 @@ namespace Entegrator_Core.Services
                       TaxableAmount = new TaxableAmountType
                       {
                           currencyID = request.belge.belge.doviz_cinsi_lk_fatura_kodu,
-                          Value = v.BELGE_VERGI_TOPLAMLARI__matrah ?? 0
+                          Value = v.SV_matrah ?? 0
                       },
                       TaxAmount = new TaxAmountType
                       {
                           currencyID = request.belge.belge.doviz_cinsi_lk_fatura_kodu,
-                          Value = v.BELGE_VERGI_TOPLAMLARI__tutar ?? 0
+                          Value = v.SV_tutar ?? 0
                       },
                       Percent = new PercentType1
                       {
-                          Value = v.BELGE_VERGI_TOPLAMLARI__oran ?? 0
+                          Value = v.oran ?? 0
                       },
                       TaxCategory = new TaxCategoryType
                       {
                           TaxScheme = new TaxSchemeType
                           {
-                              Name = new NameType1 { Value = v.VERGI_PROFIL_DETAY__vergi_turu_lk_adi },
-                              TaxTypeCode = new TaxTypeCodeType { Value = v.VERGI_PROFIL_DETAY__vergi_turu_lk_fatura_kodu },
+                              Name = new NameType1 { Value = v.vergi_turu_lk_adi },
+                              TaxTypeCode = new TaxTypeCodeType { Value = v.vergi_turu_lk_fatura_kodu },
                           }
                       },
                   }).ToArray()
@@ -303,7 +297,7 @@ namespace Entegrator_Core.Services
                         InvoicedQuantity = new InvoicedQuantityType
                         {
                             unitCode = satirlar.satir.stok_birimi_lk_fatura_kodu,
-                            Value = satirlar.satir.net ?? 0
+                            Value = satirlar.satir.miktar ?? 0
                         },
                         LineExtensionAmount = new LineExtensionAmountType
                         {

@@ -1,4 +1,3 @@
-using Entegrator_Core.Builders;
 using Entegrator_Core.Contracts.Class.CreateModels;
 using Entegrator_Core.Contracts.Enums;
 using Entegrator_Core.Contracts.Interface;
@@ -8,9 +7,6 @@ using Microsoft.Extensions.DependencyInjection;
 using RestSharp;
 using System.Net.Http.Headers;
 using UblTr.Common;
-using UblTr.ExceptionReportingResponse;
-using UblTr.Irsaliye;
-using UblTr.MetaData;
 
 namespace Entegrator_Core.Services
 {

@@ -49,8 +49,8 @@ namespace Entegrator_Core.Services
                 // check, which means the accounting customer party is effectively required. The
                 // same lookup runs three times, once each for the cari, the address and the
                 // labels; each takes the first matching party.
-                PartyIdentificationType[] buyerID = BuildIDtype(buyerCustomer.vergi_kimlik_no, buyerCustomer.tc_kimlik_no, buyerLabelList);
-                (PartyNameType partyName, PersonType partyPerson) buyerName = BuildPartyName(buyerCustomer.vergi_kimlik_no, buyerCustomer.tc_kimlik_no, buyerCustomer.unvan, buyerCustomer.adi, buyerCustomer.soyadi);
+                PartyIdentificationType[] buyerID = BuildPartyIdentifications(buyerCustomer.vergi_kimlik_no, buyerCustomer.tc_kimlik_no, buyerLabelList);
+                (PartyNameType partyName, PersonType partyPerson) buyerName = BuildNameOrPerson(buyerCustomer.vergi_kimlik_no, buyerCustomer.tc_kimlik_no, buyerCustomer.unvan, buyerCustomer.adi, buyerCustomer.soyadi);
 
                 // malların gidəcəyi məkan
                 Cari? buyerCustomer2 = request.belge.belge_taraflari.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.SevkYeri)?.cari;
@@ -63,8 +63,8 @@ namespace Entegrator_Core.Services
                 // BuildIDtype and BuildPartyName must accept null identifiers and labels.
                 // BuyerCustomerParty below is emitted only when this cari exists. An address
                 // without a cari is therefore dropped.
-                PartyIdentificationType[] buyerIDForAddress = BuildIDtype(buyerCustomer2?.vergi_kimlik_no, buyerCustomer2?.tc_kimlik_no, buyerLabelListForAddress);
-                (PartyNameType partyName, PersonType partyPerson) buyerForAddressName = BuildPartyName(buyerCustomer2?.vergi_kimlik_no, buyerCustomer2?.tc_kimlik_no, buyerCustomer2?.unvan, buyerCustomer2?.adi, buyerCustomer2?.soyadi);
+                PartyIdentificationType[] buyerIDForAddress = BuildPartyIdentifications(buyerCustomer2?.vergi_kimlik_no, buyerCustomer2?.tc_kimlik_no, buyerLabelListForAddress);
+                (PartyNameType partyName, PersonType partyPerson) buyerForAddressName = BuildNameOrPerson(buyerCustomer2?.vergi_kimlik_no, buyerCustomer2?.tc_kimlik_no, buyerCustomer2?.unvan, buyerCustomer2?.adi, buyerCustomer2?.soyadi);
 
 
 
@@ -79,16 +79,16 @@ namespace Entegrator_Core.Services
                 List<Etiket> supplierLabelList = [.. request.belge.firma.etiket];
                 // supplierID is also reused as the identification of SellerSupplierParty, so the
                 // warehouse party carries the firm's tax or national ID.
-                PartyIdentificationType[] supplierID = BuildIDtype(supplier.vergi_kimlik_no, supplier.tc_kimlik_no, supplierLabelList);
-                (PartyNameType partyName, PersonType partyPerson) supplierName = BuildPartyName(supplier.vergi_kimlik_no, supplier.tc_kimlik_no, supplier.unvan, supplier.adi, supplier.soyadi);
+                PartyIdentificationType[] supplierID = BuildPartyIdentifications(supplier.vergi_kimlik_no, supplier.tc_kimlik_no, supplierLabelList);
+                (PartyNameType partyName, PersonType partyPerson) supplierName = BuildNameOrPerson(supplier.vergi_kimlik_no, supplier.tc_kimlik_no, supplier.unvan, supplier.adi, supplier.soyadi);
 
                 // təchizatçı anbarı
                 SevkYeri storehouse = request.belge.firma.sevk_yeri;
 
 
-                // GenerateDocumentReferences takes no argument from the request. Whatever it
-                // returns is the same kind of output for every invoice.
-                DocumentReferenceType[] additionalDocumentReference = GenerateDocumentReferences();
+                // GenerateDocumentReferences embeds the firm's XSLT (firma.xslt_base64) as the
+                // document's display template.
+                DocumentReferenceType[] additionalDocumentReference = UBLExtensionHelpers.GenerateDocumentReferences(request);
                 // Build calculation summary notes for invoice
                 string SummaryCalculationNote = StaticHelpers.MoneyToTextWithCurrencyType(request.belge.belge.odenecek ?? 0, request.belge.belge.doviz_cinsi_lk ?? DovizCinsiLk.TurkLirasi);
                 // This mutates the caller's request. The note list gains one amount-in-words entry
@@ -106,13 +106,13 @@ namespace Entegrator_Core.Services
 
                 // EArchiveStaticNoteField is passed in freshly constructed with no fields set. Any
                 // content it carries in the output comes from BuildNoteTypes itself.
-                NoteType[] Note = BuildNoteTypes(EArchiveStaticNoteField, request.belge.ekler.notlar, BankaHesaplar);
+                NoteType[] Note = BuildNotes(EArchiveStaticNoteField, request.belge.ekler.notlar, BankaHesaplar);
 
 
                 // GetValueOrDefault turns a missing currency or date into the enum's zero value
                 // and DateTime.MinValue. The exchange-rate builder receives those values instead
                 // of null.
-                ExchangeRateType PricingExchangeRate = BuildExchangeRate(
+                ExchangeRateType PricingExchangeRate = BuildExchangeRateIfNeeded(
                     request.belge.belge.doviz_cinsi_lk.GetValueOrDefault(),
                     request.belge.belge.doviz_cinsi_lk_fatura_kodu,
                     request.belge.belge.doviz_kuru,
@@ -126,10 +126,10 @@ namespace Entegrator_Core.Services
 
                 // Both payment builders read the same Odemeler object, which may be null if the
                 // request carries no payment block.
-                PaymentMeansType[] PaymentMeansX = BuildPaymentMeans(odemeler);
+                PaymentMeansType[] PaymentMeansX = BuildPaymentMeansIfAny(odemeler);
 
 
-                PaymentTermsType PaymentTerm = BuildPaymentTerms(odemeler);
+                PaymentTermsType PaymentTerm = BuildPaymentTermsOrNull(odemeler);
 
 
 
@@ -352,7 +352,7 @@ namespace Entegrator_Core.Services
                             currencyID = request.belge.belge.doviz_cinsi_lk_fatura_kodu,
                             Value = request.belge.belge.vergi ?? 0
                             },
-                        TaxSubtotal = request.belge.belge_vergi_toplamlari?.Count > 0 ? request.belge.belge_vergi_toplamlari.Select(BuildTaxSubtotal).ToArray() : null
+                        TaxSubtotal = request.belge.belge_vergi_toplamlari?.Count > 0 ? request.belge.belge_vergi_toplamlari.Select(v => EMmService.TaxSubtotalTypeConvertor(request, v)).ToArray() : null
                         }],
                     WithholdingTaxTotal = belgeVergiToplamlariWithholdings.Count <= 0 ? null : new TaxTotalType[]
                     {
@@ -366,7 +366,7 @@ namespace Entegrator_Core.Services
                             currencyID = request.belge.belge.doviz_cinsi_lk_fatura_kodu,
                             Value = belgeVergiToplamlariWithholdings.Sum(v =>v.SV_tevkifat) ?? 0
                             },
-                        TaxSubtotal = [.. belgeVergiToplamlariWithholdings.Select(BuildWithholdingTaxSubtotal)]
+                        TaxSubtotal = [.. belgeVergiToplamlariWithholdings.Select((v, i) => BuildWithholdingTaxSubtotal(request, v, i))]
                         }
                     },
                     LegalMonetaryTotal = new()
@@ -397,7 +397,7 @@ namespace Entegrator_Core.Services
                             Value = request.belge.belge.odenecek ?? 0
                             },
                         },
-                    InvoiceLine = request.belge.satirlar.Select(BuildInvoiceLine).ToArray(),
+                    InvoiceLine = request.belge.satirlar.Select((s, i) => CreateInvoiceLineType(s, i, request, buyerCustomer, buyerCustomerAdress)).ToArray(),
                     };
 
                 // Serialize the invoice to UTF-8 XML without a byte order mark

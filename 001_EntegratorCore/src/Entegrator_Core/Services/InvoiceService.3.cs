@@ -23,7 +23,7 @@ namespace Entegrator_Core.Services
             {
                 // A non-blank TCKN wins and VKN is then ignored, so a party never gets both base
                 // IDs.
-                partyIds.Add(BuildIf(tckn, v => new PartyIdentificationType
+                partyIds.Add(UBLExtensionHelpers.BuildIf(tckn, v => new PartyIdentificationType
                 {
                     ID = new IDType { schemeID = "TCKN", Value = v }
                 }));
@@ -32,7 +32,7 @@ namespace Entegrator_Core.Services
             {
                 // VKN may be blank here; whatever BuildIf returns is kept and dropped later if
                 // null.
-                partyIds.Add(BuildIf(vkn, v => new PartyIdentificationType
+                partyIds.Add(UBLExtensionHelpers.BuildIf(vkn, v => new PartyIdentificationType
                 {
                     ID = new IDType { schemeID = "VKN", Value = v }
                 }));
@@ -67,8 +67,8 @@ namespace Entegrator_Core.Services
             {
                 return (null, new PersonType
                 {
-                    FirstName = BuildIf(ad, v => new FirstNameType { Value = v }),
-                    FamilyName = BuildIf(soyad, v => new FamilyNameType { Value = v })
+                    FirstName = UBLExtensionHelpers.BuildIf(ad, v => new FirstNameType { Value = v }),
+                    FamilyName = UBLExtensionHelpers.BuildIf(soyad, v => new FamilyNameType { Value = v })
                 });
             }
             else if (!string.IsNullOrWhiteSpace(vkn))

@@ -12,7 +12,7 @@ namespace Entegrator_Core.Services
         /// Builds one e-invoice line from a sales row and its discounts, taxes, labels, stock and
         /// barcode; index is zero-based and becomes a one-based line ID, so index 0 gives ID "1".
         /// </summary>
-        private InvoiceLineType CreateInvoiceLineType(Satirlar satirlar, int index)
+        private static InvoiceLineType CreateInvoiceLineType(Satirlar satirlar, int index, CreateDocumentRequest request, Cari? buyerCustomer, SevkYeri? buyerCustomerAdress)
         {
             // Assigned inside the WithholdingTaxTotal initializer and read only within that same
             // expression.
@@ -71,13 +71,13 @@ namespace Entegrator_Core.Services
                         // longer than the tax list.
                         var currencyCode = satirlar.satir.doviz_cinsi_lk_fatura_kodu;
                         var taxSubtotals = new List<TaxSubtotalType>{
-                             CreateTaxSubtotal(v, currencyCode)
+                             BuildTaxSubtotal(v, currencyCode, null, null)
                          };
 
                         // A whitespace-only exemption code counts as absent and adds no extra
                         // subtotal.
                         if (!string.IsNullOrWhiteSpace(v.VERGI__vergi_muafiyeti_lk_fatura_kodu))
-                            taxSubtotals.Add(CreateTaxSubtotal(v, currencyCode, v.VERGI__vergi_muafiyeti_lk_fatura_kodu, v.VERGI__vergi_muafiyeti_lk_adi));
+                            taxSubtotals.Add(BuildTaxSubtotal(v, currencyCode, v.VERGI__vergi_muafiyeti_lk_fatura_kodu, v.VERGI__vergi_muafiyeti_lk_adi));
 
                         return taxSubtotals;
                     }).ToArray()

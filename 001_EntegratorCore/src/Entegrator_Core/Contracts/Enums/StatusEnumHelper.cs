@@ -1,4 +1,3 @@
-using EDMEFaturaService;
 using EDMFaturaService;
 using EDMSmmService;
 using Entegrator_Core.Helpers;
@@ -409,7 +408,7 @@ namespace Entegrator_Core.Contracts.Enums
                 "ONAYLANIYOR" => BelgeDurumuLk.CevapBekleniyor,
                 "REDDEDILIYOR" => BelgeDurumuLk.CevapBekleniyor,
 
-                "REDDDEDILDI" => BelgeDurumuLk.Reddedildi,
+                "REDDEDILDI" => BelgeDurumuLk.Reddedildi,
                 "ONAYLANDI" => BelgeDurumuLk.Onaylandi,
 
                 "HATA" => BelgeDurumuLk.Hatali,
@@ -546,6 +545,22 @@ namespace Entegrator_Core.Contracts.Enums
                 "error" => BelgeDurumuLk.Hatali,
                 "rejected" or "rejectAll" => BelgeDurumuLk.Reddedildi,
                 "unknown" => BelgeDurumuLk.CevapBekleniyor,
+                _ => BelgeDurumuLk.Tanimsiz
+            };
+        }
+
+        /// <summary>
+        /// Maps a GİB envelope status code, delivered as text, to the common document status.
+        /// </summary>
+        public static BelgeDurumuLk SovosInvoiceStatusMap(string status)
+        {
+            // 1000-1200 are still on their way and 1220 still waits for the receiver's answer;
+            // 1300 is delivered. Any other code between 1100 and 1300 is an envelope error.
+            return status switch
+            {
+                "1000" or "1100" or "1200" or "1220" => BelgeDurumuLk.CevapBekleniyor,
+                "1300" => BelgeDurumuLk.Onaylandi,
+                _ when int.TryParse(status, out int kod) && kod > 1100 && kod < 1300 => BelgeDurumuLk.Hatali,
                 _ => BelgeDurumuLk.Tanimsiz
             };
         }

@@ -12,10 +12,6 @@ using Entegrator_Core.Contracts.Enums;
 using Entegrator_Core.Contracts.Interface;
 using Entegrator_Core.Integrators.Base;
 using Entegrator_Core.Services;
-using EDMEmmService = Entegrator_Core.Integrators.EDM.EDM_Services.EDM_EMM_Services;
-using EDMFaturaService = Entegrator_Core.Integrators.EDM.EDM_Services.EDM_Fatura_Services;
-using EDMIrsaliyeService = Entegrator_Core.Integrators.EDM.EDM_Services.EDM_Irsaliye_Services;
-using EDMSmmService = Entegrator_Core.Integrators.EDM.EDM_Services.EDM_SMM_Services;
 using Microsoft.Extensions.Logging;
 
 
@@ -1122,9 +1118,9 @@ namespace Entegrator_Core.Integrators.EDM
                 {
                     success = true,
                     mesaj = "Belge başarı ile sorgulandı.",
-                    belge_durumu_lk = status.EARCHIVE_CANCEL_REPORT_STATUS != ""
+                    belge_durumu_lk = !string.IsNullOrEmpty(status.EARCHIVE_CANCEL_REPORT_STATUS)
                         ? BelgeDurumuLk.IptalEdildi
-                        : status.EARCHIVE_REPORT_STATUS != ""
+                        : !string.IsNullOrEmpty(status.EARCHIVE_REPORT_STATUS)
                             ? StatusEnumHelper.EDMEArchiveStatusMap(status.EARCHIVE_REPORT_STATUS)
                             : BelgeDurumuLk.Tanimsiz,
                     belge_durumu = status.EARCHIVE_REPORT_STATUS,
@@ -1580,7 +1576,7 @@ namespace Entegrator_Core.Integrators.EDM
                 REQUEST_HEADER = CreateDespatchRequestHeader("GetDespatchPDF", _despatchTicket),
                 DESPATCH_SEARCH_KEY = new EDMIrsaliyeService.GetDespatchRequestDESPATCH_SEARCH_KEY { UUID = request.uuid },
                 HEADER_ONLY = "N",
-                DESPATCH_CONTENT_TYPE = EDMIrsaliyeService.DESPATCH_CONTENT_TYPE.XML
+                DESPATCH_CONTENT_TYPE = EDMIrsaliyeService.DESPATCH_CONTENT_TYPE.PDF
             };
 
             var response = await ExecuteDespatchAsync(() => _despatchClient.GetDespatchAsync(getRequest), getRequest.REQUEST_HEADER);

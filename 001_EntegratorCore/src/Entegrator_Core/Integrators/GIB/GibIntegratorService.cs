@@ -23,8 +23,8 @@ namespace Entegrator_Core.Integrators.GIB;
 public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, IEArchiveIntegrator
 {
     DocumentParserService rx;
-    const string baseUrl = "https://hub.relay-portal.example";
-    const string RalvaroStorageBaseUrl = "https://backup-storage.relay-portal.example";
+    public static string baseUrl = "https://hub.relay-portal.example";
+    public static string RalvaroStorageBaseUrl = "https://backup-storage.relay-portal.example";
     public GibIntegratorService(
         ILogger<GibIntegratorService> logger,
         DocumentParserService documentParserService) : base(logger)
@@ -435,8 +435,8 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
         }
     }
     /// <summary>
-    /// This mirrors GetEArchiveUBLAsync but returns parsed fields instead of bytes. belge is filled
-    /// only for Gelen documents fetched from the portal, and stays an empty DocumentInfo otherwise.
+    /// This mirrors GetEArchiveUBLAsync but returns parsed fields instead of bytes. belge is parsed
+    /// from the UBL at hand, whether it came from storage or from the portal, for either direction.
     /// </summary>
     public async Task<GetDocumentUBLWithDataResponse> GetEArchiveUBLWithDataAsync(GetDocumentUBLRequest request, CancellationToken ct = default)
     {
@@ -470,8 +470,7 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
                     vkn = request.cari_vkn_tckn
                 }, ct).ConfigureAwait(false);
 
-                // On a storage hit neither the bytes nor belge are returned; only success and
-                // nas_yukleme = false.
+                // On a storage hit the stored UBL is parsed into belge, with nas_yukleme = false.
                 if (nasresult != null)
                 {
                     return new GetDocumentUBLWithDataResponse
@@ -479,6 +478,7 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
                         success = true,
                         mesaj = "Fatura UBLi indirildi.",
                         nas_yukleme = uploaded,
+                        belge = (await rx.ReadFieldsFromXmlAsync(nasresult, request.belge_hareket ?? BelgeHareketLk.Gelen).ConfigureAwait(false)).belge,
                     };
                 }
             }
@@ -533,11 +533,11 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
                 };
             }
 
-            // The parse runs only for Gelen, so the ?? fallback never changes the value passed.
+            // The parse runs for both directions; only Gelen documents are uploaded to storage.
+            var belgeBilgisi = await rx.ReadFieldsFromXmlAsync(ublBytes, request.belge_hareket ?? BelgeHareketLk.Gelen).ConfigureAwait(false);
+            parsedBelge = belgeBilgisi.belge;
             if (request.belge_hareket is BelgeHareketLk.Gelen)
             {
-                var belgeBilgisi = await rx.ReadFieldsFromXmlAsync(ublBytes, request.belge_hareket ?? BelgeHareketLk.Gelen).ConfigureAwait(false);
-                parsedBelge = belgeBilgisi.belge;
                 string? vkntckn = belgeBilgisi.belge.cari_vkn_tckn;
                 string? belgeno = $"{belgeBilgisi.belge.belge_seri_no}{belgeBilgisi.belge.belge_no}";
                 uploaded = await UploadToNas(new NasModel

@@ -44,13 +44,15 @@ namespace Entegrator_Core.Integrators.NIL
         /// </summary>
         public override EntegreKurumuLk IntegratorType => EntegreKurumuLk.Nilvera;
         private static string NilveraUrl = "https://api.nilvera.com";
-        private static string NilveraTestUrl = "https://apitest.nilvera.com";
+        public static string NilveraTestUrl = "https://apitest.nilvera.com";
         /// <summary>
-        /// A single static client is shared by every instance and request, so the base address is
-        /// fixed once for the whole process. Per-call credentials travel in the request header, not
-        /// in the client.
+        /// A single static client is shared by every instance and request. It is built from
+        /// NilveraTestUrl on first use, so the start can set the base address before any call; it
+        /// then stays fixed for the whole process. Per-call credentials travel in the request
+        /// header, not in the client.
         /// </summary>
-        private static readonly RestClient _client = new RestClient(NilveraTestUrl);
+        private static RestClient? _shared;
+        private static RestClient _client => _shared ??= new RestClient(NilveraTestUrl);
         #region Helper Functions
 
         /// <summary>
@@ -308,10 +310,10 @@ namespace Entegrator_Core.Integrators.NIL
                 };
             }
 
-            // The receiver alias is substituted into the query string through a URL segment. The
-            // UBL is uploaded as a multipart file named after the document number.
-            var r = new RestRequest("/einvoice/Send/Xml?Alias={pk}", Method.Post)
-                .AddUrlSegment("pk", request.alici_alias)
+            // The receiver alias goes in the query string as the Alias parameter. The UBL is
+            // uploaded as a multipart file named after the document number.
+            var r = new RestRequest("/einvoice/Send/Xml", Method.Post)
+                .AddQueryParameter("Alias", request.alici_alias)
                 .AddFile("file", request.belge, (request.belge_no + ".xml"), (ContentType)"application/xml");
             var (data, err) = await ExecuteAsync<NilSendInvoiceResponse>(request, r, ct).ConfigureAwait(false);
             if (err is not null) return new SendDocumentResponse { success = false, mesaj = err };
@@ -387,7 +389,7 @@ namespace Entegrator_Core.Integrators.NIL
             if (err is not null) return new GetDocumentPDFResponse { success = false, mesaj = err };
             if (data is null) return new GetDocumentPDFResponse { success = false, mesaj = "Belge UBL'i bulunamadı." };
 
-            return new GetDocumentPDFResponse { success = true, mesaj = "Belge UBL'i alındı.", belge_pdf = Encoding.UTF8.GetBytes(data), uuid = request.uuid };
+            return new GetDocumentPDFResponse { success = true, mesaj = "Belge UBL'i alındı.", belge_pdf = Convert.FromBase64String(data), uuid = request.uuid };
         }
         /// <inheritdoc/>
         public async Task<GetDocumentPDFResponse> GetInvoiceUBLToPDFAsync(GetDocumentPDFRequest request, CancellationToken ct = default)
@@ -411,6 +413,12 @@ namespace Entegrator_Core.Integrators.NIL
             var resp = await ConvertUBLtoPdf(Encoding.UTF8.GetBytes(data), ct).ConfigureAwait(false);
 
             return new GetDocumentPDFResponse { success = true, mesaj = "Belge UBL'i alındı.", uuid = request.uuid, belge_pdf = resp };
+        }
+
+        /// <inheritdoc/>
+        public Task<CounterResponse> GetCounter(IntegratorRequestBase request, CancellationToken ct = default)
+        {
+            throw new NotImplementedException();
         }
 
         #endregion
@@ -587,7 +595,7 @@ namespace Entegrator_Core.Integrators.NIL
             if (err is not null) return new GetDocumentPDFResponse { success = false, mesaj = err };
             if (data is null) return new GetDocumentPDFResponse { success = false, mesaj = "Belge UBL'i bulunamadı." };
 
-            return new GetDocumentPDFResponse { success = true, mesaj = "Belge UBL'i alındı.", belge_pdf = Encoding.UTF8.GetBytes(data), uuid = request.uuid };
+            return new GetDocumentPDFResponse { success = true, mesaj = "Belge UBL'i alındı.", belge_pdf = Convert.FromBase64String(data), uuid = request.uuid };
         }
         /// <inheritdoc/>
         public async Task<GetDocumentPDFResponse> GetEArchiveUBLToPDFAsync(GetDocumentPDFRequest request, CancellationToken ct = default)
@@ -624,7 +632,8 @@ namespace Entegrator_Core.Integrators.NIL
         public async Task<CancelDocumentResponse> CancelDespatchAsync(CancelDocumentRequest request, CancellationToken ct = default)
         {
             var r = new RestRequest("/edespatch/Purchase/SendAnswer", Method.Post);
-            var body = new { UUID = request.uuid, answer = true };
+            // A false answer rejects the despatch.
+            var body = new { UUID = request.uuid, answer = false };
             r.AddJsonBody(body);
             var (data, err) = await ExecuteAsync<object>(request, r, ct);
             if (err is not null) return new CancelDocumentResponse { success = false, mesaj = err };
@@ -801,9 +810,9 @@ namespace Entegrator_Core.Integrators.NIL
                 };
             }
 
-            // The alias goes in the query string through a URL segment, as for e-invoices.
-            var r = new RestRequest("/edespatch/Send/Xml?Alias={pk}", Method.Post)
-                .AddUrlSegment("pk", request.alici_alias)
+            // The alias goes in the query string as the Alias parameter, as for e-invoices.
+            var r = new RestRequest("/edespatch/Send/Xml", Method.Post)
+                .AddQueryParameter("Alias", request.alici_alias)
                 .AddFile("file", request.belge, (request.belge_no + ".xml"), (ContentType)"application/xml");
             var (data, err) = await ExecuteAsync<NilSendInvoiceResponse>(request, r, ct).ConfigureAwait(false);
             if (err is not null) return new SendDocumentResponse { success = false, mesaj = err };
@@ -873,7 +882,7 @@ namespace Entegrator_Core.Integrators.NIL
             if (err is not null) return new GetDocumentPDFResponse { success = false, mesaj = err };
             if (data is null) return new GetDocumentPDFResponse { success = false, mesaj = "Belge UBL'i bulunamadı." };
 
-            return new GetDocumentPDFResponse { success = true, mesaj = "Belge UBL'i alındı.", belge_pdf = Encoding.UTF8.GetBytes(data), uuid = request.uuid };
+            return new GetDocumentPDFResponse { success = true, mesaj = "Belge UBL'i alındı.", belge_pdf = Convert.FromBase64String(data), uuid = request.uuid };
         }
         /// <inheritdoc/>
         public async Task<GetDocumentPDFResponse> GetDespatchUBLToPDFAsync(GetDocumentPDFRequest request, CancellationToken ct = default)

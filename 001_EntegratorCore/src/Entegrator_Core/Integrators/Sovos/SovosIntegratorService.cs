@@ -220,10 +220,9 @@ namespace Entegrator_Core.Integrators.Sovos
                         VKN_TCKN = vkn,
                         UUID = parca,
                     }), ct).ConfigureAwait(false);
-                    // The envelope status response is read but nothing is added to
-                    // belge_durumu_listesi, so the list stays empty and this method returns the
-                    // failure response.
+                    // Each envelope status answered is mapped and added to belge_durumu_listesi.
                     var ss = response?.getEnvelopeStatusResponse1;
+                    if (ss != null) tumBelgeler.belge_durumu_listesi.AddRange(ss.Select(s => new DocumentStatusList { uuid = s.UUID, belge_durumu_lk = StatusEnumHelper.SovosInvoiceStatusMap(s.StatusCode) }));
                 }
             }
             if (tumBelgeler.belge_durumu_listesi.Count() > 0)

@@ -3,8 +3,6 @@ using Entegrator_Core.Contracts.Class.Base;
 using Entegrator_Core.Contracts.Enums;
 using Entegrator_Core.Contracts.Interface;
 using Entegrator_Core.Integrators.Base;
-using Entegrator_Core.Integrators.Erp.Model;
-using Entegrator_Core.Integrators.Finansbank.Model;
 using Entegrator_Core.Integrators.Sysmond.Model;
 using Entegrator_Core.Services;
 using Microsoft.Extensions.Logging;
@@ -17,7 +15,6 @@ using System.Text.Json;
 using System.Text.Json.Serialization;
 using UblTr;
 using UblTr.Common;
-using UblTr.Invoice;
 
 namespace Entegrator_Core.Integrators.Sysmond
 {

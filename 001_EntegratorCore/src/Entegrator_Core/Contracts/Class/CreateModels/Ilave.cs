@@ -20,7 +20,7 @@ namespace Entegrator_Core.Contracts.Class.CreateModels
         public Guid? STOK_HESAPLAMA_PROFIL_DETAY__stok_hesaplama_profil_uid { get; set; }
         public long? STOK_HESAPLAMA_PROFIL_DETAY__sira_no { get; set; }
         public string? STOK_HESAPLAMA_PROFIL_DETAY__aciklama { get; set; }
-        public StokHesaplamaTipiLk? STOK_HESAPLAMA_PROFIL_DETAY__stok_hesaplama_tipi_lk { get; set; }
+        public StokHesaplamaTuruLk? STOK_HESAPLAMA_PROFIL_DETAY__stok_hesaplama_tipi_lk { get; set; }
         /// <summary>
         /// The profile's base, rate and amount are long here but decimal in Indirim, so any
         /// fractional rate is dropped when stored.

@@ -21,7 +21,7 @@ namespace Entegrator_Core.Contracts.Class.CreateModels
         /// </summary>
         public long? STOK_HESAPLAMA_PROFIL_DETAY__sira_no { get; set; }
         public string? STOK_HESAPLAMA_PROFIL_DETAY__aciklama { get; set; }
-        public StokHesaplamaTipiLk? STOK_HESAPLAMA_PROFIL_DETAY__stok_hesaplama_tipi_lk { get; set; }
+        public StokHesaplamaTuruLk? STOK_HESAPLAMA_PROFIL_DETAY__stok_hesaplama_tipi_lk { get; set; }
         public decimal? STOK_HESAPLAMA_PROFIL_DETAY__matrah { get; set; }
         public decimal? STOK_HESAPLAMA_PROFIL_DETAY__oran { get; set; }
         public decimal? STOK_HESAPLAMA_PROFIL_DETAY__tutar { get; set; }

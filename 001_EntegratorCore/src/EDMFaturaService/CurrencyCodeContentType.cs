@@ -1,0 +1,44 @@
+namespace EDMFaturaService
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "1.0.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum CurrencyCodeContentType
+    {
+        TRY,
+        USD,
+        EUR,
+        JPY,
+        CHF,
+        GBP,
+        RUB,
+        CNY,
+        SAR,
+        CAD,
+        SEK,
+        BGN,
+        AUD,
+        DKK,
+        KWD,
+        NOK,
+        IRR,
+        PKR,
+        AZM,
+        AED,
+        SGD,
+        XOF,
+        QAR,
+        PLN,
+        LYD,
+        UAH,
+        ILS,
+        MYR,
+        LKR,
+        HKD,
+        ZAR,
+        CZK,
+        HUF,
+        XAG,
+        XAU,
+    }
+}
