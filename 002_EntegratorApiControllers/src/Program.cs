@@ -1,4 +1,7 @@
 using Entegrator_Core;
+using Entegrator_Core.Integrators.ALLEVEX;
+using Entegrator_Core.Integrators.EDM;
+using Entegrator_Core.Integrators.Sovos;
 using Entegrator_Core.Services;
 
 var builder = WebApplication.CreateBuilder(args);
@@ -8,6 +11,15 @@ builder.Services.AddControllers();
 // Each key present under Endpoints points a connector's URL elsewhere; an absent key keeps the code's own value.
 var endpoints = builder.Configuration.GetSection("Endpoints");
 if (endpoints["PdfService"] is { } pdfService) DocumentParserService.PdfServiceUrl = pdfService;
+if (endpoints["EdmFatura"] is { } edmFatura) EdmIntegratorService.EDMFaturaUrl = edmFatura;
+if (endpoints["EdmIrsaliye"] is { } edmIrsaliye) EdmIntegratorService.EDMIrsaliyeUrl = edmIrsaliye;
+if (endpoints["EdmSmm"] is { } edmSmm) EdmIntegratorService.EDMSmmUrl = edmSmm;
+if (endpoints["EdmEmm"] is { } edmEmm) EdmIntegratorService.EMMUrl = edmEmm;
+if (endpoints["AllevexFatura"] is { } allevexFatura) AllevexIntegratorService.ALLEVEXFaturaUrl = allevexFatura;
+if (endpoints["AllevexIrsaliye"] is { } allevexIrsaliye) AllevexIntegratorService.ALLEVEXIrsaliyeUrl = allevexIrsaliye;
+if (endpoints["AllevexEmm"] is { } allevexEmm) AllevexIntegratorService.DTPEMMUrl = allevexEmm;
+if (endpoints["AllevexSmm"] is { } allevexSmm) AllevexIntegratorService.DTPSMMUrl = allevexSmm;
+if (endpoints["Sovos"] is { } sovos) SovosIntegratorService.SovosFaturaUrl = sovos;
 
 var app = builder.Build();
 app.MapControllers();

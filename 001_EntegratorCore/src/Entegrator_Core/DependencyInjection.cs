@@ -1,20 +1,14 @@
 using System;
 using Entegrator_Core.Contracts.Interface;
-#if ALLEVEX
 using Entegrator_Core.Integrators.ALLEVEX;
-#endif
-#if EDM
 using Entegrator_Core.Integrators.EDM;
-#endif
 #if GIB
 using Entegrator_Core.Integrators.GIB;
 #endif
 #if NIL
 using Entegrator_Core.Integrators.NIL;
 #endif
-#if SOVOS
 using Entegrator_Core.Integrators.Sovos;
-#endif
 #if SYSMOND
 using Entegrator_Core.Integrators.Sysmond;
 #endif
@@ -46,21 +40,15 @@ public static class DependencyInjection
 
         // Call order sets the enumeration order of the integrator interfaces and which
         // registration wins a single resolve.
-#if EDM
         services.AddEDMIntegrator();
-#endif
 #if GIB
         services.AddGIBIntegrator();
 #endif
 #if SYSMOND
         services.AddSysmondIntegrator();
 #endif
-#if ALLEVEX
         services.AddAllevexIntegrator();
-#endif
-#if SOVOS
         services.AddSovosIntegrator();
-#endif
 #if NIL
         services.AddNilIntegrator();
 #endif
@@ -68,7 +56,6 @@ public static class DependencyInjection
         return services;
     }
 
-#if EDM
     private static IServiceCollection AddEDMIntegrator(this IServiceCollection services)
     {
         services.AddScoped<EdmIntegratorService>();
@@ -78,13 +65,12 @@ public static class DependencyInjection
         services.AddScoped<IInvoiceIntegrator>(sp => sp.GetRequiredService<EdmIntegratorService>());
         services.AddScoped<IEArchiveIntegrator>(sp => sp.GetRequiredService<EdmIntegratorService>());
         services.AddScoped<IEDespatchIntegrator>(sp => sp.GetRequiredService<EdmIntegratorService>());
-        // Only the EDM connector registers IESmmIntegrator and IEmmIntegrator, so a single resolve
-        // of either gets this instance.
+        // EDM and Allevex register IESmmIntegrator and IEmmIntegrator; the registry picks between
+        // them by IntegratorType.
         services.AddScoped<IESmmIntegrator>(sp => sp.GetRequiredService<EdmIntegratorService>());
         services.AddScoped<IEmmIntegrator>(sp => sp.GetRequiredService<EdmIntegratorService>());
         return services;
     }
-#endif
 
 #if GIB
     private static IServiceCollection AddGIBIntegrator(this IServiceCollection services)
@@ -125,7 +111,6 @@ public static class DependencyInjection
     }
 #endif
 
-#if ALLEVEX
     private static IServiceCollection AddAllevexIntegrator(this IServiceCollection services)
     {
         services.AddScoped<AllevexIntegratorService>();
@@ -133,11 +118,11 @@ public static class DependencyInjection
         services.AddScoped<IInvoiceIntegrator>(sp => sp.GetRequiredService<AllevexIntegratorService>());
         services.AddScoped<IEArchiveIntegrator>(sp => sp.GetRequiredService<AllevexIntegratorService>());
         services.AddScoped<IEDespatchIntegrator>(sp => sp.GetRequiredService<AllevexIntegratorService>());
+        services.AddScoped<IESmmIntegrator>(sp => sp.GetRequiredService<AllevexIntegratorService>());
+        services.AddScoped<IEmmIntegrator>(sp => sp.GetRequiredService<AllevexIntegratorService>());
         return services;
     }
-#endif
 
-#if SOVOS
     private static IServiceCollection AddSovosIntegrator(this IServiceCollection services)
     {
         services.AddScoped<SovosIntegratorService>();
@@ -147,7 +132,6 @@ public static class DependencyInjection
         services.AddScoped<IEDespatchIntegrator>(sp => sp.GetRequiredService<SovosIntegratorService>());
         return services;
     }
-#endif
 
 #if NIL
     private static IServiceCollection AddNilIntegrator(this IServiceCollection services)
