@@ -1,6 +1,8 @@
 using Entegrator_Core;
 using Entegrator_Core.Integrators.ALLEVEX;
 using Entegrator_Core.Integrators.EDM;
+using Entegrator_Core.Integrators.GIB;
+using Entegrator_Core.Integrators.NIL;
 using Entegrator_Core.Integrators.Sovos;
 using Entegrator_Core.Services;
 
@@ -20,6 +22,10 @@ if (endpoints["AllevexIrsaliye"] is { } allevexIrsaliye) AllevexIntegratorServic
 if (endpoints["AllevexEmm"] is { } allevexEmm) AllevexIntegratorService.DTPEMMUrl = allevexEmm;
 if (endpoints["AllevexSmm"] is { } allevexSmm) AllevexIntegratorService.DTPSMMUrl = allevexSmm;
 if (endpoints["Sovos"] is { } sovos) SovosIntegratorService.SovosFaturaUrl = sovos;
+if (endpoints["Nilvera"] is { } nilvera) NilIntegratorService.NilveraTestUrl = nilvera;
+if (endpoints["GibRelay"] is { } gibRelay) GibIntegratorService.baseUrl = gibRelay;
+if (endpoints["GibStorage"] is { } gibStorage) GibIntegratorService.RalvaroStorageBaseUrl = gibStorage;
+if (endpoints["Sysmond"] is { } sysmond) builder.Services.AddHttpClient("Sysmond", c => { c.BaseAddress = new Uri(sysmond); c.Timeout = TimeSpan.FromSeconds(300); });
 
 var app = builder.Build();
 app.MapControllers();

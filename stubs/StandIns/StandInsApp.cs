@@ -43,6 +43,12 @@ public static class StandInsApp
         });
 
         // ---- Provider stand-ins: one `app.MapXxx();` line per provider file (EdmStandIn.cs etc.) below. ----
+        app.MapNilvera();
+        app.MapSysmond();
+        app.MapSovos();
+        app.MapEdmOther();
+        app.MapGib();
+        app.MapEdm();
         // ---- end of provider stand-ins ----
 
         return app;

@@ -2,16 +2,10 @@ using System;
 using Entegrator_Core.Contracts.Interface;
 using Entegrator_Core.Integrators.ALLEVEX;
 using Entegrator_Core.Integrators.EDM;
-#if GIB
 using Entegrator_Core.Integrators.GIB;
-#endif
-#if NIL
 using Entegrator_Core.Integrators.NIL;
-#endif
 using Entegrator_Core.Integrators.Sovos;
-#if SYSMOND
 using Entegrator_Core.Integrators.Sysmond;
-#endif
 using Entegrator_Core.Registry;
 using Entegrator_Core.Services;
 using Microsoft.Extensions.DependencyInjection;
@@ -41,17 +35,11 @@ public static class DependencyInjection
         // Call order sets the enumeration order of the integrator interfaces and which
         // registration wins a single resolve.
         services.AddEDMIntegrator();
-#if GIB
         services.AddGIBIntegrator();
-#endif
-#if SYSMOND
         services.AddSysmondIntegrator();
-#endif
         services.AddAllevexIntegrator();
         services.AddSovosIntegrator();
-#if NIL
         services.AddNilIntegrator();
-#endif
 
         return services;
     }
@@ -72,7 +60,6 @@ public static class DependencyInjection
         return services;
     }
 
-#if GIB
     private static IServiceCollection AddGIBIntegrator(this IServiceCollection services)
     {
         services.AddScoped<GibIntegratorService>();
@@ -86,9 +73,7 @@ public static class DependencyInjection
         services.AddScoped<IEArchiveIntegrator>(sp => sp.GetRequiredService<GibIntegratorService>());
         return services;
     }
-#endif
 
-#if SYSMOND
     private static IServiceCollection AddSysmondIntegrator(this IServiceCollection services)
     {
         // Named client; only code that asks IHttpClientFactory for the name "Sysmond" gets this
@@ -109,7 +94,6 @@ public static class DependencyInjection
         services.AddScoped<IEDespatchIntegrator>(sp => sp.GetRequiredService<SysmondIntegratorService>());
         return services;
     }
-#endif
 
     private static IServiceCollection AddAllevexIntegrator(this IServiceCollection services)
     {
@@ -133,7 +117,6 @@ public static class DependencyInjection
         return services;
     }
 
-#if NIL
     private static IServiceCollection AddNilIntegrator(this IServiceCollection services)
     {
         services.AddScoped<NilIntegratorService>();
@@ -143,5 +126,4 @@ public static class DependencyInjection
         services.AddScoped<IEDespatchIntegrator>(sp => sp.GetRequiredService<NilIntegratorService>());
         return services;
     }
-#endif
 }
