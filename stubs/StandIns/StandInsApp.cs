@@ -49,6 +49,7 @@ public static class StandInsApp
         app.MapEdmOther();
         app.MapGib();
         app.MapEdm();
+        app.MapAllevex();
         // ---- end of provider stand-ins ----
 
         return app;

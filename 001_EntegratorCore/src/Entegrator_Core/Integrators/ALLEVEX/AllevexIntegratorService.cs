@@ -700,13 +700,13 @@ namespace Entegrator_Core.Integrators.ALLEVEX
         }
 
         /// <summary>
-        /// The service call is made and can throw through ExecuteInvoiceAsync, but its result is
-        /// discarded and the method always returns null.
+        /// The service call can throw through ExecuteInvoiceAsync. Each returned contour becomes one
+        /// product with its remaining count; NONE and EInvoice count as e-invoice.
         /// </summary>
         public async Task<CounterResponse> GetCounter(IntegratorRequestBase request, CancellationToken ct = default)
         {
             await GetLoginTicket(request.sifre_bilgileri, ct).ConfigureAwait(false);
-            await ExecuteInvoiceAsync(() =>
+            var response = await ExecuteInvoiceAsync(() =>
                 _client.PartnerAndCorporateContourInfoAsync(
                     _ticket,
                     string.Empty,
@@ -714,8 +714,26 @@ namespace Entegrator_Core.Integrators.ALLEVEX
                     BelsaBex.ProductName.NONE
                     )
                 );
+            if (response?.PartnerAndCorporateContourInfoResult?.ServiceResult != BelsaBex.Result.Success)
+                throw new Exception("Kontör Sorgulanamadı");
 
-            return null;
+            return new CounterResponse
+            {
+                success = true,
+                mesaj = "Kontör bilgisi alındı.",
+                Urunler = (response.PartnerAndCorporateContourInfoResult.Contours ?? []).Select(c => new Urunler
+                {
+                    urun = c.ProductName switch
+                    {
+                        BelsaBex.ProductName.EArchive => BelgeTuruLk.EArsivFatura,
+                        BelsaBex.ProductName.EDespatch => BelgeTuruLk.EIrsaliye,
+                        BelsaBex.ProductName.EReceipt => BelgeTuruLk.EMustahsilMakbuzu,
+                        BelsaBex.ProductName.ESeVoucher => BelgeTuruLk.ESerbestMeslekMakbuzu,
+                        _ => BelgeTuruLk.EFatura
+                    },
+                    kontor = c.RemainingCount
+                }).ToList()
+            };
         }
         #endregion
 
@@ -1146,7 +1164,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
                       _despatchClient.GetAvailableDespatchesWithDateAsync(_despatchTicket, request.sifre_bilgileri.ws_customer_code, baslangic, bitis)
                     );
 
-                    if (response != null && response.Body.GetAvailableDespatchesWithDateResult.Despatches.Any() == true && response.Body.GetAvailableDespatchesWithDateResult.ServiceResult == DalraBex.Result.Success)
+                    if (response != null && response.Body.GetAvailableDespatchesWithDateResult.Despatches?.Any() == true && response.Body.GetAvailableDespatchesWithDateResult.ServiceResult == DalraBex.Result.Success)
                     {
                         foreach (DalraBex.DespatchInfoResult inv in response.Body.GetAvailableDespatchesWithDateResult.Despatches)
                         {
@@ -1179,7 +1197,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
                       _despatchClient.GetAvaliableSentDespatchesByDateAsync(_despatchTicket, request.sifre_bilgileri.ws_customer_code, baslangic, bitis)
                     );
 
-                    if (response != null && response.Body.GetAvaliableSentDespatchesByDateResult.Despatches.Any() == true && response.Body.GetAvaliableSentDespatchesByDateResult.ServiceResult == DalraBex.Result.Success)
+                    if (response != null && response.Body.GetAvaliableSentDespatchesByDateResult.Despatches?.Any() == true && response.Body.GetAvaliableSentDespatchesByDateResult.ServiceResult == DalraBex.Result.Success)
                     {
                         foreach (DalraBex.DespatchInfoResult inv in response.Body.GetAvaliableSentDespatchesByDateResult.Despatches)
                         {
@@ -1531,8 +1549,8 @@ namespace Entegrator_Core.Integrators.ALLEVEX
                             cari_e_posta = inv.ReceiverPostBoxName,
                             cari_unvan = null,
                             cari_vkn_tckn = inv.Receivertaxid,
-                            belge_seri_no = inv.Receivertaxid.Substring(0, 3),
-                            belge_no = Convert.ToInt64(inv.Receivertaxid.Substring(3)),
+                            belge_seri_no = inv.ReceiptId.Substring(0, 3),
+                            belge_no = Convert.ToInt64(inv.ReceiptId.Substring(3)),
                             belge_tarihi = inv.Issuedate,
                             belge_durumu_lk = StatusEnumHelper.ALLEVEXEmmStatusMap(inv.StatusCode.ToString()),
                             belge_durumu = $"{inv.StatusCode}-{inv.StatusDescription}",
@@ -1627,14 +1645,14 @@ namespace Entegrator_Core.Integrators.ALLEVEX
         }
 
         /// <summary>
-        /// The receipt is requested with format "UBL", and the returned bytes are placed in
+        /// The receipt is requested with format "PDF", and the returned bytes are placed in
         /// belge_pdf as they are.
         /// </summary>
         public async Task<GetDocumentPDFResponse> GetEMmPDFAsync(GetDocumentPDFRequest request, CancellationToken ct = default)
         {
             await GetEmmLoginTicket(request.sifre_bilgileri, ct).ConfigureAwait(false);
             var response = await ExecuteEmmAsync(() =>
-                _emmClient.GetReceiptAsync(_emmTicket, request.uuid, "UUID", "UBL")
+                _emmClient.GetReceiptAsync(_emmTicket, request.uuid, "UUID", "PDF")
             );
             if (response != null && response.Body.GetReceiptResult.ServiceResult == ALLEVEXEmmService.Result.Success)
             {
@@ -1770,8 +1788,8 @@ namespace Entegrator_Core.Integrators.ALLEVEX
                             cari_e_posta = inv.ReceiverPostBoxName,
                             cari_unvan = null,
                             cari_vkn_tckn = inv.Receivertaxid,
-                            belge_seri_no = inv.Receivertaxid.Substring(0, 3),
-                            belge_no = Convert.ToInt64(inv.Receivertaxid.Substring(3)),
+                            belge_seri_no = inv.SeVoucherId.Substring(0, 3),
+                            belge_no = Convert.ToInt64(inv.SeVoucherId.Substring(3)),
                             belge_tarihi = Convert.ToDateTime(inv.Issuedate),
                             belge_durumu_lk = StatusEnumHelper.DTPESmmStatusMap(inv.StatusCode.ToString()),
                             belge_durumu = $"{inv.StatusCode}-{inv.StatusDescription}",
