@@ -2,6 +2,7 @@
 using System.Globalization;
 using System.Text;
 using System.Xml.Linq;
+using static StandIns.EdmStandIn;
 
 namespace StandIns;
 
@@ -9,11 +10,11 @@ namespace StandIns;
 /// The three EDM document services the EDM connector calls besides the invoice port: login, send, get (list or
 /// one document with XML/PDF content), status, and for despatches the registered-user lookup and the receiver's
 /// KABUL/RED answer. Accounts are the "Edm" ones of standins.json; documents live in the shared <see cref="DocumentNetwork"/>.
+/// The child-text reader, REQUEST_RETURN, RequestFault and currency codes are the invoice port's (<see cref="EdmStandIn"/>).
 /// </summary>
 public static class EdmOtherStandIn
 {
     private const string Provider = "Edm";
-    private static readonly XNamespace T = "http://tempuri.org/";
 
     /// <summary>One service: the network kind it carries, the UBL root it takes and its element names.</summary>
     private sealed record Port(string Kind, string Root, string Doc, string Send, string Get, string SearchKey, string ContentType, string StatusBox, string[] Header);
@@ -24,11 +25,6 @@ public static class EdmOtherStandIn
         "SMM_CONTENT_TYPE", "SMM_STATUS", ["SMM_DATE", "TOTAL_NET_REVENUE", "FROM", "TO", "STATUS", "CDATE"]);
     private static readonly Port Mm = new("EMM", "CreditNote", "MM", "SendMM", "GetMM", "SEARCH_KEY",
         "CONTENT_TYPE", "STATUS", ["ISSUE_DATE", "PAYABLE_AMOUNT", "FROM", "TO", "PROFILEID", "STATUS", "CDATE"]);
-
-    /// <summary>The currency codes the proxies' CurrencyCodeContentType knows.</summary>
-    private static readonly HashSet<string> Currencies = ["TRY", "USD", "EUR", "JPY", "CHF", "GBP", "RUB", "CNY", "SAR", "CAD", "SEK", "BGN",
-        "AUD", "DKK", "KWD", "NOK", "IRR", "PKR", "AZM", "AED", "SGD", "XOF", "QAR", "PLN", "LYD", "UAH", "ILS", "MYR", "LKR", "HKD", "ZAR",
-        "CZK", "HUF", "XAG", "XAU"];
 
     /// <summary>Maps POST <c>/edm/irsaliye</c>, <c>/edm/smm</c> and <c>/edm/emm</c>.</summary>
     public static void MapEdmOther(this WebApplication app)
@@ -46,13 +42,13 @@ public static class EdmOtherStandIn
 
         if (op == "Login")
         {
-            var account = accounts.Login(Provider, Val(body, "USER_NAME"), Val(body, "PASSWORD"));
+            var account = accounts.Login(Provider, Text(body, "USER_NAME"), Text(body, "PASSWORD"));
             return account is null
                 ? Fault(2001, "Kullanıcı adı veya şifre hatalı.")
                 : Reply("LoginResponse", new XElement("SESSION_ID", accounts.IssueTicket(account)));
         }
 
-        var session = Val(El(body, "REQUEST_HEADER"), "SESSION_ID");
+        var session = Text(body.Element("REQUEST_HEADER"), "SESSION_ID");
         if (accounts.ByTicket(session) is not { Provider: Provider } user)
             return Fault(2005, $"Geçersiz SESSION_ID ({session}): oturum bulunamadı veya süresi doldu.");
 
@@ -74,8 +70,8 @@ public static class EdmOtherStandIn
     /// <summary>Stores every sent document (its UBL root must be the service's) and answers their UUIDs and numbers.</summary>
     private static IResult Send(XElement body, DocumentNetwork network, Account user, Port port)
     {
-        var sender = El(body, "SENDER");
-        var receiver = El(body, "RECEIVER");
+        var sender = body.Element("SENDER");
+        var receiver = body.Element("RECEIVER");
         if (Attr(sender, "vkn") is { Length: > 0 } vkn && vkn != user.Vkn)
             return Fault(2010, $"Gönderici VKN/TCKN ({vkn}) oturumun firmasına ({user.Vkn}) ait değil.");
         var docs = body.Elements().Where(e => e.Name.LocalName == port.Doc).ToList();
@@ -84,7 +80,7 @@ public static class EdmOtherStandIn
         var sent = new List<XElement>();
         foreach (var doc in docs)
         {
-            var ubl = Convert.FromBase64String(Val(doc, "CONTENT"));
+            var ubl = Convert.FromBase64String(Text(doc, "CONTENT"));
             string root;
             try { root = XDocument.Load(new MemoryStream(ubl)).Root!.Name.LocalName; }
             catch (Exception ex) { return Fault(1003, "UBL okunamadı: " + ex.Message); }
@@ -96,23 +92,23 @@ public static class EdmOtherStandIn
             }
             catch (ArgumentException ex) { return Fault(1005, ex.Message); }
         }
-        return Reply(port.Send + "Response", Return(), sent);
+        return Reply(port.Send + "Response", Ok(), sent);
     }
 
     /// <summary>One document by UUID (with content unless HEADER_ONLY is Y) or the list of a creation-date window.</summary>
     private static IResult Get(XElement body, DocumentNetwork network, Account user, Port port)
     {
-        var key = El(body, port.SearchKey);
-        var uuid = Val(key, "UUID");
-        var content = Val(body, "HEADER_ONLY") == "Y" ? null : Val(body, port.ContentType);
+        var key = body.Element(port.SearchKey);
+        var uuid = Text(key, "UUID");
+        var content = Text(body, "HEADER_ONLY") == "Y" ? null : Text(body, port.ContentType);
         IEnumerable<StoredDocument> docs;
         if (uuid != "")
             docs = Visible(network.Find(uuid), user, port) is { } one ? [one] : [];
         else
         {
-            DateTime? from = Val(key, "CR_START_DATE") is { Length: > 0 } s ? DateTime.Parse(s, CultureInfo.InvariantCulture) : null;
-            DateTime? to = Val(key, "CR_END_DATE") is { Length: > 0 } e ? DateTime.Parse(e, CultureInfo.InvariantCulture) : null;
-            var direction = port == Mm ? "OUT" : Val(key, "DIRECTION");   // e-MM has no DIRECTION: the account's own MMs
+            DateTime? from = Text(key, "CR_START_DATE") is { Length: > 0 } s ? DateTime.Parse(s, CultureInfo.InvariantCulture) : null;
+            DateTime? to = Text(key, "CR_END_DATE") is { Length: > 0 } e ? DateTime.Parse(e, CultureInfo.InvariantCulture) : null;
+            var direction = port == Mm ? "OUT" : Text(key, "DIRECTION");   // e-MM has no DIRECTION: the account's own MMs
             docs = direction switch
             {
                 "IN" => network.Incoming(user.Vkn, port.Kind, from, to),
@@ -120,21 +116,21 @@ public static class EdmOtherStandIn
                 _ => null!,
             };
             if (docs is null) return Fault(1006, "DIRECTION IN veya OUT olmalı.");
-            if (int.TryParse(Val(key, "LIMIT"), out var limit) && limit > 0) docs = docs.Take(limit);
+            if (int.TryParse(Text(key, "LIMIT"), out var limit) && limit > 0) docs = docs.Take(limit);
         }
         return Reply(port.Get + "Response", docs.Select(d => Item(d, user, port, content)));
     }
 
     private static IResult Status(XElement body, DocumentNetwork network, Account user, Port port)
     {
-        var uuid = Val(El(body, port.Doc), "UUID");
+        var uuid = Text(body.Element(port.Doc), "UUID");
         if (Visible(network.Find(uuid), user, port) is not { } doc) return Fault(2020, $"Belge bulunamadı: {uuid}");
         return Reply(port.Get + "StatusResponse", new XElement(port.StatusBox, new XElement("STATUS", StatusText(doc, user, port))));
     }
 
     /// <summary>The registered despatch users with the asked VKN/TCKN.</summary>
     private static IResult CheckUser(XElement body, StandInAccounts accounts)
-        => Reply("CheckUserResponse", accounts.FindUsers(Val(El(body, "USER"), "IDENTIFIER"), "DESPATCH").Select(u => new XElement("USER",
+        => Reply("CheckUserResponse", accounts.FindUsers(Text(body.Element("USER"), "IDENTIFIER"), "DESPATCH").Select(u => new XElement("USER",
             new XElement("IDENTIFIER", u.Vkn), new XElement("ALIAS", u.Alias), new XElement("TITLE", u.Title),
             new XElement("REGISTER_TIME", u.Registered.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture)))));
 
@@ -144,18 +140,18 @@ public static class EdmOtherStandIn
         var answers = new List<(StoredDocument Doc, DocStatus Status)>();
         foreach (var line in body.Elements().Where(e => e.Name.LocalName == "DESPATCHLINERESPONSE"))
         {
-            var uuid = Val(line, "UUID");
+            var uuid = Text(line, "UUID");
             var doc = network.Find(uuid);
             if (doc is null || doc.Kind != Irsaliye.Kind || doc.ReceiverVkn != user.Vkn)
                 return Fault(2020, $"Firmanıza gönderilmiş irsaliye bulunamadı: {uuid}");
             if (doc.Status != DocStatus.Sent) return Fault(2030, $"İrsaliye zaten yanıtlanmış: {uuid}");
-            var status = Val(line, "STATUS") switch { "KABUL" => DocStatus.Accepted, "RED" => DocStatus.Rejected, _ => (DocStatus?)null };
-            if (status is null) return Fault(1007, $"Yanıt KABUL veya RED olmalı: {Val(line, "STATUS")}");
+            var status = Text(line, "STATUS") switch { "KABUL" => DocStatus.Accepted, "RED" => DocStatus.Rejected, _ => (DocStatus?)null };
+            if (status is null) return Fault(1007, $"Yanıt KABUL veya RED olmalı: {Text(line, "STATUS")}");
             answers.Add((doc, status.Value));
         }
         if (answers.Count == 0) return Fault(1002, "Yanıtlanacak irsaliye bulunamadı.");
         foreach (var (doc, status) in answers) network.SetStatus(doc, status);
-        return Reply("SendDespatchResponseWithServerSignResponse", Return());
+        return Reply("SendDespatchResponseWithServerSignResponse", Ok());
     }
 
     private static StoredDocument? Visible(StoredDocument? doc, Account user, Port port)
@@ -209,17 +205,9 @@ public static class EdmOtherStandIn
         return item;
     }
 
-    private static XElement Return() => new("REQUEST_RETURN", new XElement("RETURN_CODE", 0));
-
     /// <summary>The body root in tempuri under a prefix, so that its children stay unqualified.</summary>
     private static IResult Reply(string root, params object[] children)
-        => Soap.Reply(new XElement(T + root, new XAttribute(XNamespace.Xmlns + "t", T.NamespaceName), children));
+        => Soap.Reply(new XElement(Tns + root, new XAttribute(XNamespace.Xmlns + "t", Tns.NamespaceName), children));
 
-    private static IResult Fault(int code, string text)
-        => Soap.Fault(text, new XElement(T + "RequestFault", new XAttribute(XNamespace.Xmlns + "t", T.NamespaceName),
-            new XElement("ERROR_CODE", code), new XElement("ERROR_LONG_DES", text)));
-
-    private static XElement? El(XElement? e, string name) => e?.Elements().FirstOrDefault(x => x.Name.LocalName == name);
-    private static string Val(XElement? e, string name) => El(e, name)?.Value.Trim() ?? "";
     private static string Attr(XElement? e, string name) => ((string?)e?.Attributes().FirstOrDefault(a => a.Name.LocalName == name))?.Trim() ?? "";
 }

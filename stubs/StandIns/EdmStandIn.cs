@@ -13,10 +13,10 @@ public static class EdmStandIn
     /// <summary>The longest CR_START_DATE..CR_END_DATE window a list call accepts.</summary>
     public const int MaxListDays = 30;
 
-    private static readonly XNamespace Tns = "http://tempuri.org/";
+    internal static readonly XNamespace Tns = "http://tempuri.org/";
 
     /// <summary>The 35 codes of the proxy's CurrencyCodeContentType; another currency is reported as TRY.</summary>
-    private static readonly HashSet<string> Currencies = new(StringComparer.Ordinal)
+    internal static readonly HashSet<string> Currencies = new(StringComparer.Ordinal)
     {
         "TRY", "USD", "EUR", "JPY", "CHF", "GBP", "RUB", "CNY", "SAR", "CAD", "SEK", "BGN", "AUD", "DKK", "KWD", "NOK", "IRR", "PKR",
         "AZM", "AED", "SGD", "XOF", "QAR", "PLN", "LYD", "UAH", "ILS", "MYR", "LKR", "HKD", "ZAR", "CZK", "HUF", "XAG", "XAU",
@@ -198,14 +198,14 @@ public static class EdmStandIn
         "SATIS" => "Satış", "IADE" => "İade", "TEVKIFAT" => "Tevkifat", "ISTISNA" => "İstisna", "OZELMATRAH" => "Özel matrah", _ => code,
     };
 
-    private static string Text(XElement e, string name) => e.Element(name)?.Value.Trim() ?? "";
+    internal static string Text(XElement? e, string name) => e?.Element(name)?.Value.Trim() ?? "";
 
     private static DateTime? Date(XElement? e, string name)
         => e?.Element(name)?.Value is { Length: > 0 } v ? DateTime.Parse(v.Trim(), CultureInfo.InvariantCulture) : null;
 
     /// <summary>REQUEST_RETURN with RETURN_CODE 0 (success).</summary>
-    private static XElement Ok() => new("REQUEST_RETURN", new XElement("RETURN_CODE", 0));
+    internal static XElement Ok() => new("REQUEST_RETURN", new XElement("RETURN_CODE", 0));
 
-    private static IResult Fault(int code, string message) => Soap.Fault(message,
+    internal static IResult Fault(int code, string message) => Soap.Fault(message,
         new XElement(Tns + "RequestFault", new XElement("ERROR_CODE", code), new XElement("ERROR_LONG_DES", message)));
 }

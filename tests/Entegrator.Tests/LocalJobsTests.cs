@@ -9,14 +9,10 @@ namespace Entegrator.Tests;
 [Collection("api")]
 public class LocalJobsTests(ApiFixture api)
 {
-    public static TheoryData<string, string, string, string> Kinds => new()
-    {
-        { "invoice", "Invoice", "TEMELFATURA", "SATIS" },
-        { "earchive", "Invoice", "EARSIVFATURA", "SATIS" },
-        { "edespatch", "DespatchAdvice", "TEMELIRSALIYE", "SEVK" },
-        { "esmm", "Invoice", "ESMM", "SATIS" },
-        { "emm", "CreditNote", "EARSIVBELGE", "MUSTAHSILMAKBUZ" },
-    };
+    /// <summary>entegrator_tipi 500: no connector is registered under it.</summary>
+    private const int Unregistered = 500;
+
+    public static TheoryData<string> Kinds => new(TestData.Kinds.Keys);
 
     private static XElement Ubl(JsonNode body) => XElement.Parse(Encoding.UTF8.GetString(Convert.FromBase64String((string)body["base64"]!)));
 
@@ -25,17 +21,12 @@ public class LocalJobsTests(ApiFixture api)
 
     [Theory]
     [MemberData(nameof(Kinds))]
-    public async Task Create_builds_the_UBL_with_parties_lines_totals_notes_and_the_XSLT(string kind, string root, string profile, string type)
+    public async Task Create_builds_the_UBL_with_parties_lines_totals_notes_and_the_XSLT(string kind)
     {
-        var request = TestData.Document(500, "Edm", profile, type, number: 2026000000001);
-        var (status, body) = await api.PostAsync($"/{kind}/create", request);
-
-        Assert.Equal(200, status);
-        Assert.True((bool)body!["success"]!, (string?)body["mesaj"]);
-        var doc = Ubl(body);
-        Assert.Equal(root, doc.Name.LocalName);
+        var doc = Ubl(await api.OkAsync($"/{kind}/create", TestData.Document("Edm", kind, "ABC", number: 2026000000001, connector: Unregistered)));
+        Assert.Equal(TestData.Kinds[kind].Root, doc.Name.LocalName);
         Assert.Equal("ABC2026000000001", doc.Elements().First(e => e.Name.LocalName == "ID").Value);
-        Assert.Equal(profile, Values(doc, "ProfileID").Single());
+        Assert.Equal(TestData.Kinds[kind].Profile, Values(doc, "ProfileID").Single());
         Assert.Contains(TestData.SellerVkn, Values(doc, "ID"));
         Assert.Contains(TestData.BuyerVkn, Values(doc, "ID"));
         Assert.Contains("Test notu", Values(doc, "Note"));
@@ -58,14 +49,12 @@ public class LocalJobsTests(ApiFixture api)
 
     [Theory]
     [MemberData(nameof(Kinds))]
-    public async Task CreateToPdf_renders_the_document_through_its_XSLT_and_the_PDF_service(string kind, string root, string profile, string type)
+    public async Task CreateToPdf_renders_the_document_through_its_XSLT_and_the_PDF_service(string kind)
     {
-        var (status, body) = await api.PostAsync($"/{kind}/createtopdf", TestData.Document(500, "Edm", profile, type, number: 2026000000002));
+        var (status, body) = await api.PostAsync($"/{kind}/createtopdf", TestData.Document("Edm", kind, "ABC", number: 2026000000002, connector: Unregistered));
 
         Assert.Equal(200, status);
-        var pdf = Encoding.Latin1.GetString(Convert.FromBase64String((string)body!["base64"]!));
-        Assert.StartsWith("%PDF", pdf);
-        Assert.Contains($"BELGE{root}ABC2026000000002", pdf.Replace("(", "").Replace(")", "").Replace(" ", ""));
+        Assert.Contains($"BELGE{TestData.Kinds[kind].Root}ABC2026000000002", TestData.Flat(TestData.Pdf(body!["base64"])));
     }
 
     [Fact]
@@ -74,7 +63,7 @@ public class LocalJobsTests(ApiFixture api)
         var credentials = TestData.Credentials("Edm");
         foreach (var path in new[] { "/invoice/send", "/invoice/status", "/invoice/getcounter", "/edespatch/getlist", "/esmm/status", "/emm/getUBL" })
         {
-            var request = path.EndsWith("/send") ? TestData.Document(500, "Edm") : new JsonObject { ["entegrator_tipi"] = 500, ["sifre_bilgileri"] = credentials.DeepClone() };
+            var request = path.EndsWith("/send") ? TestData.Document("Edm", connector: Unregistered) : new JsonObject { ["entegrator_tipi"] = Unregistered, ["sifre_bilgileri"] = credentials.DeepClone() };
             var (status, body) = await api.PostAsync(path, request);
             Assert.Equal(200, status);
             Assert.False((bool)body!["success"]!);
@@ -85,15 +74,13 @@ public class LocalJobsTests(ApiFixture api)
     [Fact]
     public async Task Emm_create_refuses_a_payment_record_without_its_IBAN_and_writes_a_complete_one()
     {
-        var request = TestData.Document(500, "Edm", "EARSIVBELGE", "MUSTAHSILMAKBUZ");
+        var request = TestData.Document("Edm", "emm", connector: Unregistered);
         request["belge"]!["ekler"]!["odeme"] = new JsonObject { ["uid"] = Guid.NewGuid().ToString(), ["odeme_sekli_lk_fatura_kodu"] = "42", ["doviz_cinsi_lk_fatura_kodu"] = "TRY" };
         var (_, refused) = await api.PostAsync("/emm/create", request);
         Assert.False((bool)refused!["success"]!);
 
         request["belge"]!["ekler"]!["odeme"]!["odeme_iban_no"] = "TR000000000000000000000002";
-        var (_, body) = await api.PostAsync("/emm/create", request);
-        Assert.True((bool)body!["success"]!, (string?)body["mesaj"]);
-        var doc = Ubl(body);
+        var doc = Ubl(await api.OkAsync("/emm/create", request));
         Assert.Equal("42", Values(doc, "PaymentMeansCode").Single());
         Assert.Contains("TR000000000000000000000002", Values(doc, "ID"));
     }
@@ -101,7 +88,7 @@ public class LocalJobsTests(ApiFixture api)
     [Fact]
     public async Task Convert_tools_unzip_parse_extract_render_and_print_a_document()
     {
-        var (_, created) = await api.PostAsync("/invoice/create", TestData.Document(500, "Edm", number: 2026000000003));
+        var (_, created) = await api.PostAsync("/invoice/create", TestData.Document("Edm", series: "ABC", number: 2026000000003, connector: Unregistered));
         var xml = (string)created!["base64"]!;
 
         using var zipped = new MemoryStream();
@@ -126,7 +113,7 @@ public class LocalJobsTests(ApiFixture api)
         Assert.Contains("ABC2026000000003", page);
 
         var (_, pdf) = await api.PostAsync("/convert/htmltopdf", new { base64 = (string)html["base64"]! });
-        Assert.StartsWith("%PDF", Encoding.Latin1.GetString(Convert.FromBase64String((string)pdf!["base64"]!)));
+        TestData.Pdf(pdf!["base64"]);
     }
 
     [Fact]

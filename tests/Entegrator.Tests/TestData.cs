@@ -8,6 +8,36 @@ public static class TestData
 {
     public const string SellerVkn = "1234567801";
     public const string BuyerVkn = "9876543201";
+    public const string SellerAlias = "urn:mail:defaultpk@denemesatici.com.tr";
+    public const string BuyerAlias = "urn:mail:defaultpk@denemealici.com.tr";
+
+    /// <summary>
+    /// What the tests of a connector rest on: its entegrator_tipi, the series its documents are numbered in, whether
+    /// its send answers the number, a list window that holds today's documents (days from today: the connectors read
+    /// the end date differently) and the kinds it sends (the others are put on the network, and it only reads them).
+    /// </summary>
+    public sealed record Connector(int Code, string Series, bool AnswersNumber, int ListFrom, int ListTo, params string[] Sends);
+
+    public static readonly IReadOnlyDictionary<string, Connector> Connectors = new Dictionary<string, Connector>
+    {
+        ["Gib"] = new(100, "GIB", false, 0, 0),
+        ["Nilvera"] = new(300, "NIL", false, 0, 0, "invoice", "earchive", "edespatch"),
+        ["Edm"] = new(301, "EDF", true, -1, 0, "invoice", "earchive", "edespatch", "esmm", "emm"),
+        ["Allevex"] = new(302, "ALX", true, 0, 1, "invoice", "earchive", "edespatch", "emm"),
+        ["Sysmond"] = new(304, "SYS", false, -1, 1),
+        ["Sovos"] = new(305, "SOV", true, 0, 1, "invoice"),
+    };
+
+    /// <summary>The document kinds (the first part of a path): UBL root, the stand-in network's kind, and the profile and type code sent.</summary>
+    public static readonly IReadOnlyDictionary<string, (string Root, string Network, string Profile, string Type)> Kinds =
+        new Dictionary<string, (string, string, string, string)>
+        {
+            ["invoice"] = ("Invoice", "INVOICE", "TICARIFATURA", "SATIS"),
+            ["earchive"] = ("Invoice", "EARCHIVE", "EARSIVFATURA", "SATIS"),
+            ["edespatch"] = ("DespatchAdvice", "DESPATCH", "TEMELIRSALIYE", "SEVK"),
+            ["esmm"] = ("Invoice", "ESMM", "ESMM", "SATIS"),
+            ["emm"] = ("CreditNote", "EMM", "EARSIVBELGE", "MUSTAHSILMAKBUZ"),
+        };
 
     /// <summary>A display template that prints the document's number, kind, parties and payable amount.</summary>
     public const string Xslt = """
@@ -42,16 +72,55 @@ public static class TestData
         };
     }
 
+    /// <summary>A request of the firm's account with the connector.</summary>
+    public static JsonObject Request(string provider, string vkn = SellerVkn)
+        => new() { ["entegrator_tipi"] = Connectors[provider].Code, ["sifre_bilgileri"] = Credentials(provider, vkn) };
+
     /// <summary>
-    /// A complete create request: seller 1234567801 to buyer 9876543201, one line of 2 pieces at
-    /// 50.00 with 20 % VAT, payable 120.00 TRY.
+    /// A request about documents by the firm that reads them: the seller (belge_hareket 1, outgoing) or the buyer
+    /// (2, incoming); the first UUID goes in uuid and all of them in uuid_list, which only Sovos reads.
     /// </summary>
-    public static JsonObject Document(int connector, string provider, string profile = "TEMELFATURA", string typeCode = "SATIS",
-        string series = "ABC", long? number = null, Guid? uuid = null)
+    public static JsonObject Read(string provider, bool seller, params string[] uuids)
+    {
+        var request = Request(provider, seller ? SellerVkn : BuyerVkn);
+        request["belge_hareket"] = seller ? 1 : 2;
+        if (uuids.Length == 0) return request;
+        request["uuid"] = uuids[0];
+        request["uuid_list"] = new JsonArray(uuids.Select(u => (JsonNode)u).ToArray());
+        return request;
+    }
+
+    /// <summary>A list request of the reading firm from and to the given days from today (by default the connector's window).</summary>
+    public static JsonObject List(string provider, bool seller, int? from = null, int? to = null)
+    {
+        var request = Read(provider, seller);
+        request["baslangic_tarihi"] = DateTime.Today.AddDays(from ?? Connectors[provider].ListFrom).ToString("yyyy-MM-dd");
+        request["bitis_tarihi"] = DateTime.Today.AddDays(to ?? Connectors[provider].ListTo).ToString("yyyy-MM-dd");
+        return request;
+    }
+
+    /// <summary>The text of a base64 PDF, checked to begin as a PDF.</summary>
+    public static string Pdf(JsonNode? base64)
+    {
+        var pdf = Encoding.Latin1.GetString(Convert.FromBase64String((string)base64!));
+        Assert.StartsWith("%PDF", pdf);
+        return pdf;
+    }
+
+    /// <summary>A PDF's text without the brackets and spaces of its strings, as a heading like "BELGEInvoiceABC2026000000001" reads there.</summary>
+    public static string Flat(string pdf) => pdf.Replace("(", "").Replace(")", "").Replace(" ", "");
+
+    /// <summary>
+    /// A complete create request of a kind (its profile and type code unless the profile is given) for the
+    /// connector, numbered in its series unless another is given: seller 1234567801 to buyer 9876543201, one line
+    /// of 2 pieces at 50.00 with 20 % VAT, payable 120.00 TRY. <paramref name="connector"/> overrides entegrator_tipi.
+    /// </summary>
+    public static JsonObject Document(string provider, string kind = "invoice", string? series = null, string? profile = null,
+        long? number = null, int? connector = null)
     {
         var json = $$"""
         {
-          "entegrator_tipi": {{connector}},
+          "entegrator_tipi": {{connector ?? Connectors[provider].Code}},
           "belge": {
             "firma": {
               "firma": { "unvan": "Deneme Satıcı A.Ş.", "vergi_kimlik_no": "{{SellerVkn}}", "vergi_daire_lk_adi": "Kadıköy" },
@@ -61,16 +130,16 @@ public static class TestData
               "xslt_base64": "{{Convert.ToBase64String(Encoding.UTF8.GetBytes(Xslt))}}"
             },
             "belge": {
-              "uid": "{{uuid ?? Guid.NewGuid()}}",
+              "uid": "{{Guid.NewGuid()}}",
               "belge_tarihi": "{{DateTime.Today:yyyy-MM-dd}}T10:30:00",
-              "belge_seri_no": "{{series}}",
+              "belge_seri_no": "{{series ?? Connectors[provider].Series}}",
               "belge_no": {{(number is null ? "null" : number.ToString())}},
               "doviz_cinsi_lk_fatura_kodu": "TRY",
               "brut": 100.00, "indirim": 0, "matrah": 100.00, "vergi": 20.00, "vergi_tutar": 20.00, "odenecek": 120.00, "net": 120.00
             },
-            "belge_profil": { "ebelge_senaryo_lk_fatura_kodu": "{{profile}}", "ebelge_turu_lk_fatura_kodu": "{{typeCode}}" },
+            "belge_profil": { "ebelge_senaryo_lk_fatura_kodu": "{{profile ?? Kinds[kind].Profile}}", "ebelge_turu_lk_fatura_kodu": "{{Kinds[kind].Type}}" },
             "belge_taraflari": [ {
-              "tarafi": { "belge_tarafi_lk": 1000, "alias": "urn:mail:defaultpk@denemealici.com.tr" },
+              "tarafi": { "belge_tarafi_lk": 1000, "alias": "{{BuyerAlias}}" },
               "cari": { "unvan": "Deneme Alıcı Ltd. Şti.", "vergi_kimlik_no": "{{BuyerVkn}}", "vergi_daire_lk_adi": "Çankaya" },
               "adres": { "adres": "Atatürk Bulvarı 5", "il_lk_adi": "Ankara", "ilce_lk_adi": "Çankaya", "tel_1": "03120000000" },
               "etiket": []
