@@ -46,7 +46,7 @@ public static class AllevexStandIn
             byte[] ubl;
             try { ubl = Convert.FromBase64String(Val(b, field)); }
             catch (FormatException) { return (null, "Belge verisi okunamadı."); }
-            if (SupplierVkn(ubl) is { } vkn && vkn != me.Vkn) return (null, $"Belgenin göndericisi ({vkn}) oturumun VKN'si ({me.Vkn}) değil.");
+            if (DocumentNetwork.SupplierVkn(ubl) is { Length: > 0 } vkn && vkn != me.Vkn) return (null, $"Belgenin göndericisi ({vkn}) oturumun VKN'si ({me.Vkn}) değil.");
             if (me.Credits <= 0) return (null, "Kontör yetersiz.");
             try
             {
@@ -284,15 +284,4 @@ public static class AllevexStandIn
     private static string Amount(decimal a) => a.ToString("0.00", CultureInfo.InvariantCulture);
 
     private static byte[]? FileOf(StoredDocument d, string type) => type switch { "UBL" => d.Ubl, "PDF" => ProviderPdf.Render(d.Ubl), _ => null };
-
-    /// <summary>The supplier's VKN/TCKN in the UBL; null when the UBL can't be read (the network then refuses it).</summary>
-    private static string? SupplierVkn(byte[] ubl)
-    {
-        try
-        {
-            return XDocument.Load(new MemoryStream(ubl)).Root?.Elements().Where(e => e.Name.LocalName is "AccountingSupplierParty" or "DespatchSupplierParty")
-                .Descendants().FirstOrDefault(e => e.Name.LocalName == "ID" && ((string?)e.Attribute("schemeID"))?.ToUpperInvariant() is "VKN" or "TCKN")?.Value.Trim();
-        }
-        catch (XmlException) { return null; }
-    }
 }

@@ -122,17 +122,16 @@ public sealed class DocumentNetwork
         lock (_gate) return _docs.FirstOrDefault(x => string.Equals(x.Uuid, uuid?.Trim(), StringComparison.OrdinalIgnoreCase));
     }
 
-    /// <summary>Documents this provider sent for the sender VKN. A <paramref name="to"/> at midnight takes in that whole day.</summary>
-    public IReadOnlyList<StoredDocument> Outgoing(string provider, string vkn, string? kind = null, DateTime? from = null, DateTime? to = null)
-        => Query(x => string.Equals(x.Provider, provider, StringComparison.OrdinalIgnoreCase) && x.SenderVkn == vkn, kind, from, to);
+    /// <summary>
+    /// Documents this provider (null: any provider) sent for the sender VKN. A <paramref name="to"/> at midnight takes in
+    /// that whole day.
+    /// </summary>
+    public IReadOnlyList<StoredDocument> Outgoing(string? provider, string vkn, string? kind = null, DateTime? from = null, DateTime? to = null)
+        => Query(x => (provider == null || string.Equals(x.Provider, provider, StringComparison.OrdinalIgnoreCase)) && x.SenderVkn == vkn, kind, from, to);
 
     /// <summary>Documents addressed to the VKN, through any provider.</summary>
     public IReadOnlyList<StoredDocument> Incoming(string vkn, string? kind = null, DateTime? from = null, DateTime? to = null)
         => Query(x => x.ReceiverVkn == vkn, kind, from, to);
-
-    /// <summary>Documents sent by or addressed to the VKN, through any provider.</summary>
-    public IReadOnlyList<StoredDocument> All(string vkn, string? kind = null, DateTime? from = null, DateTime? to = null)
-        => Query(x => x.SenderVkn == vkn || x.ReceiverVkn == vkn, kind, from, to);
 
     /// <summary>Changes a document's status (accept, reject, cancel).</summary>
     public void SetStatus(StoredDocument doc, DocStatus status, string? reason = null)
@@ -154,6 +153,16 @@ public sealed class DocumentNetwork
     {
         "EARCHIVE" => "ARS", "DESPATCH" => "IRS", "ESMM" => "SMM", "EMM" => "EMM", _ => "FAT",
     };
+
+    /// <summary>The VKN/TCKN of the UBL's supplier party; "" when the UBL can't be read or names none.</summary>
+    public static string SupplierVkn(byte[] ubl)
+    {
+        try { return PartyVkn(XDocument.Load(new MemoryStream(ubl)).Root!, "AccountingSupplierParty", "DespatchSupplierParty"); }
+        catch (XmlException) { return ""; }
+    }
+
+    /// <summary>The VKN/TCKN of the first of the named parties the UBL root holds; "" when none.</summary>
+    public static string PartyVkn(XElement root, params string[] names) => PartyId(Party(root, names));
 
     private static string Val(XElement e, string name) => e.Element(Cbc + name)?.Value.Trim() ?? "";
 

@@ -10,7 +10,7 @@ namespace StandIns;
 /// The three EDM document services the EDM connector calls besides the invoice port: login, send, get (list or
 /// one document with XML/PDF content), status, and for despatches the registered-user lookup and the receiver's
 /// KABUL/RED answer. Accounts are the "Edm" ones of standins.json; documents live in the shared <see cref="DocumentNetwork"/>.
-/// The child-text reader, REQUEST_RETURN, RequestFault and currency codes are the invoice port's (<see cref="EdmStandIn"/>).
+/// The child-text and date readers, USER, REQUEST_RETURN, RequestFault and currency codes are the invoice port's (<see cref="EdmStandIn"/>).
 /// </summary>
 public static class EdmOtherStandIn
 {
@@ -106,8 +106,8 @@ public static class EdmOtherStandIn
             docs = Visible(network.Find(uuid), user, port) is { } one ? [one] : [];
         else
         {
-            DateTime? from = Text(key, "CR_START_DATE") is { Length: > 0 } s ? DateTime.Parse(s, CultureInfo.InvariantCulture) : null;
-            DateTime? to = Text(key, "CR_END_DATE") is { Length: > 0 } e ? DateTime.Parse(e, CultureInfo.InvariantCulture) : null;
+            var from = Date(key, "CR_START_DATE");
+            var to = Date(key, "CR_END_DATE");
             var direction = port == Mm ? "OUT" : Text(key, "DIRECTION");   // e-MM has no DIRECTION: the account's own MMs
             docs = direction switch
             {
@@ -130,9 +130,7 @@ public static class EdmOtherStandIn
 
     /// <summary>The registered despatch users with the asked VKN/TCKN.</summary>
     private static IResult CheckUser(XElement body, StandInAccounts accounts)
-        => Reply("CheckUserResponse", accounts.FindUsers(Text(body.Element("USER"), "IDENTIFIER"), "DESPATCH").Select(u => new XElement("USER",
-            new XElement("IDENTIFIER", u.Vkn), new XElement("ALIAS", u.Alias), new XElement("TITLE", u.Title),
-            new XElement("REGISTER_TIME", u.Registered.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture)))));
+        => Reply("CheckUserResponse", accounts.FindUsers(Text(body.Element("USER"), "IDENTIFIER"), "DESPATCH").Select(User));
 
     /// <summary>The receiver's KABUL/RED on unanswered despatches addressed to its firm (all lines checked before any is applied).</summary>
     private static IResult Answer(XElement body, DocumentNetwork network, Account user)

@@ -63,9 +63,7 @@ public static class EdmStandIn
             case "GetInvoiceStatus":
                 return [Status(Visible(network, account, invoices.FirstOrDefault()?.Element("UUID")?.Value), account)];
             case "CheckUser":
-                return accounts.FindUsers(body.Element("USER")?.Element("IDENTIFIER")?.Value ?? "", "INVOICE").Select(u => new XElement("USER",
-                    new XElement("IDENTIFIER", u.Vkn), new XElement("ALIAS", u.Alias), new XElement("TITLE", u.Title),
-                    new XElement("REGISTER_TIME", u.Registered.ToString("s", CultureInfo.InvariantCulture)))).ToList();
+                return accounts.FindUsers(body.Element("USER")?.Element("IDENTIFIER")?.Value ?? "", "INVOICE").Select(User).ToList();
             case "CheckCounter":
                 return [new XElement("COUNTER_LEFT", account.Credits)];
             case "CancelInvoice":
@@ -200,7 +198,11 @@ public static class EdmStandIn
 
     internal static string Text(XElement? e, string name) => e?.Element(name)?.Value.Trim() ?? "";
 
-    private static DateTime? Date(XElement? e, string name)
+    /// <summary>A CheckUser answer's USER: identifier, alias, title and registration time.</summary>
+    internal static XElement User(RegisteredUser u) => new("USER", new XElement("IDENTIFIER", u.Vkn), new XElement("ALIAS", u.Alias),
+        new XElement("TITLE", u.Title), new XElement("REGISTER_TIME", u.Registered.ToString("s", CultureInfo.InvariantCulture)));
+
+    internal static DateTime? Date(XElement? e, string name)
         => e?.Element(name)?.Value is { Length: > 0 } v ? DateTime.Parse(v.Trim(), CultureInfo.InvariantCulture) : null;
 
     /// <summary>REQUEST_RETURN with RETURN_CODE 0 (success).</summary>

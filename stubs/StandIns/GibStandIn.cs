@@ -118,7 +118,7 @@ public static class GibStandIn
         return tip switch
         {
             0 => network.Incoming(vkn, kind, from, to),
-            1 => network.All(vkn, kind, from, to).Where(d => d.SenderVkn == vkn).ToList(),
+            1 => network.Outgoing(null, vkn, kind, from, to),
             _ => null,
         };
     }

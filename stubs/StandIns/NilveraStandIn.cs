@@ -18,7 +18,6 @@ public static class NilveraStandIn
     public const int MaxPageSize = 10;
 
     private static readonly XNamespace Cbc = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
-    private static readonly XNamespace Cac = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2";
 
     /// <summary>The document areas: path segment, network kind and the registered-user kind its receivers need.</summary>
     private static readonly (string Area, string Kind, string? UserKind)[] Areas =
@@ -108,7 +107,7 @@ public static class NilveraStandIn
 
                 var id = root.Element(Cbc + "ID")?.Value.Trim() ?? "";
                 var profile = root.Element(Cbc + "ProfileID")?.Value.Trim() ?? "";
-                if (PartyVkn(root, "AccountingSupplierParty", "DespatchSupplierParty") != me.Vkn)
+                if (DocumentNetwork.PartyVkn(root, "AccountingSupplierParty", "DespatchSupplierParty") != me.Vkn)
                     return Error(400, "Belgedeki gönderici VKN/TCKN bu hesabın değil.");
                 if ((kind == "EARCHIVE") != (profile == "EARSIVFATURA"))
                     return Error(400, $"{profile} senaryosu bu servisle gönderilemez.");
@@ -120,7 +119,7 @@ public static class NilveraStandIn
                 if (userKind != null)
                 {
                     alias = c.Request.Query["Alias"].ToString().Trim();
-                    var receiver = PartyVkn(root, "AccountingCustomerParty", "DeliveryCustomerParty");
+                    var receiver = DocumentNetwork.PartyVkn(root, "AccountingCustomerParty", "DeliveryCustomerParty");
                     if (!accounts.FindUsers(receiver, userKind).Any(u => u.Alias == alias))
                         return Error(400, $"'{alias}' etiketi {receiver} için kayıtlı bir posta kutusu değil.");
                 }
@@ -270,11 +269,6 @@ public static class NilveraStandIn
     private static DateTime? Date(string? value)
         => DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out var d)
             ? DateTime.SpecifyKind(d, DateTimeKind.Unspecified) : null;
-
-    private static string PartyVkn(XElement root, params string[] parties)
-        => parties.Select(p => root.Element(Cac + p)?.Element(Cac + "Party")).FirstOrDefault(p => p != null)?
-            .Elements(Cac + "PartyIdentification").Select(p => p.Element(Cbc + "ID"))
-            .FirstOrDefault(i => i != null && ((string?)i.Attribute("schemeID"))?.ToUpperInvariant() is "VKN" or "TCKN")?.Value.Trim() ?? "";
 
     private static IResult Error(int status, string message) => Results.Json(new { message }, statusCode: status);
 }

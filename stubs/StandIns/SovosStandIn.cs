@@ -18,8 +18,6 @@ public static class SovosStandIn
     public const int MaxUuids = 20;
 
     private static readonly XNamespace Ns = "http:/fitcons.com/eInvoice/";
-    private static readonly XNamespace Cbc = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2";
-    private static readonly XNamespace Cac = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2";
 
     /// <summary>A request the service refuses; answered as a SOAP fault with a ProcessingFault detail.</summary>
     private sealed class Refusal(int code, string message) : Exception(message) { public int Code { get; } = code; }
@@ -81,7 +79,7 @@ public static class SovosStandIn
         byte[] ubl;
         try { ubl = Convert.FromBase64String(Text(body, "DocData")); }
         catch (FormatException) { throw new Refusal(400, "DocData base64 değil."); }
-        if (SupplierVkn(ubl) is { Length: > 0 } supplier && supplier != me.Vkn)
+        if (DocumentNetwork.SupplierVkn(ubl) is { Length: > 0 } supplier && supplier != me.Vkn)
             throw new Refusal(403, $"Belgenin göndericisi ({supplier}) bu hesaba ait değil.");
 
         StoredDocument doc;
@@ -195,16 +193,4 @@ public static class SovosStandIn
         => body.Element(Ns + name) is { } e ? XmlConvert.ToDateTime(e.Value.Trim(), XmlDateTimeSerializationMode.Local) : null;
 
     private static string Text(XElement body, string name) => body.Element(Ns + name)?.Value.Trim() ?? "";
-
-    /// <summary>The VKN/TCKN of the UBL's AccountingSupplierParty; "" when unreadable.</summary>
-    private static string SupplierVkn(byte[] ubl)
-    {
-        try
-        {
-            return XDocument.Load(new MemoryStream(ubl)).Root?.Element(Cac + "AccountingSupplierParty")?.Element(Cac + "Party")?
-                .Elements(Cac + "PartyIdentification").Select(p => p.Element(Cbc + "ID"))
-                .FirstOrDefault(i => ((string?)i?.Attribute("schemeID"))?.ToUpperInvariant() is "VKN" or "TCKN")?.Value.Trim() ?? "";
-        }
-        catch (XmlException) { return ""; }
-    }
 }

@@ -137,7 +137,7 @@ public static class SysmondStandIn
 
     /// <summary>The VKN's documents of this kind: inbox = addressed to it, outbox = sent by it (any provider).</summary>
     private static IEnumerable<StoredDocument> Documents(DocumentNetwork network, string vkn, string kind, bool incoming)
-        => network.All(vkn.Trim(), kind).Where(d => incoming ? d.ReceiverVkn == vkn.Trim() : d.SenderVkn == vkn.Trim());
+        => incoming ? network.Incoming(vkn.Trim(), kind) : network.Outgoing(null, vkn.Trim(), kind);
 
     private static bool TryDate(string? value, out DateTime date)
         => DateTime.TryParseExact(value, DateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out date);
