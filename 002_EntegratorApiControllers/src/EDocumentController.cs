@@ -82,6 +82,10 @@ namespace Entegrator_Api.Controllers
         {
 
             var response = await _invoiceService.CreateInvoiceAsync(request, ct);
+            if (!response.success)
+            {
+                return BadRequest(response);
+            }
 
             var vknTckn = request.sifre_bilgileri.vkn;
 
@@ -264,6 +268,10 @@ namespace Entegrator_Api.Controllers
         public async Task<IActionResult> SendEArchive([FromBody] CreateDocumentRequest request, CancellationToken ct)
         {
             var response = await _invoiceService.CreateInvoiceAsync(request, ct);
+            if (!response.success)
+            {
+                return BadRequest(response);
+            }
 
             var vknTckn = request.sifre_bilgileri.vkn;
 
@@ -420,6 +428,10 @@ namespace Entegrator_Api.Controllers
         {
 
             var response = await _eDespatchService.CreateDespatchAsync(request, ct);
+            if (!response.success)
+            {
+                return BadRequest(response);
+            }
 
             var vknTckn = request.sifre_bilgileri.vkn;
 
@@ -593,6 +605,10 @@ namespace Entegrator_Api.Controllers
         {
 
             var response = await _eSmmService.CreateEsmmSimpleUblAsync(request, ct);
+            if (!response.success)
+            {
+                return BadRequest(response);
+            }
 
             var vknTckn = request.sifre_bilgileri.vkn;
 
@@ -740,6 +756,10 @@ namespace Entegrator_Api.Controllers
         {
 
             var response = await _eMmService.CreateMMAsync(request, ct);
+            if (!response.success)
+            {
+                return BadRequest(response);
+            }
 
             var vknTckn = request.sifre_bilgileri.vkn;
 

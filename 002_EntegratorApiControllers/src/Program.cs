@@ -22,7 +22,7 @@ if (endpoints["AllevexIrsaliye"] is { } allevexIrsaliye) AllevexIntegratorServic
 if (endpoints["AllevexEmm"] is { } allevexEmm) AllevexIntegratorService.DTPEMMUrl = allevexEmm;
 if (endpoints["AllevexSmm"] is { } allevexSmm) AllevexIntegratorService.DTPSMMUrl = allevexSmm;
 if (endpoints["Sovos"] is { } sovos) SovosIntegratorService.SovosFaturaUrl = sovos;
-if (endpoints["Nilvera"] is { } nilvera) NilIntegratorService.NilveraTestUrl = nilvera;
+if (endpoints["Nilvera"] is { } nilvera) NilIntegratorService.NilveraUrl = nilvera;
 if (endpoints["GibRelay"] is { } gibRelay) GibIntegratorService.baseUrl = gibRelay;
 if (endpoints["GibStorage"] is { } gibStorage) GibIntegratorService.RalvaroStorageBaseUrl = gibStorage;
 if (endpoints["Sysmond"] is { } sysmond) builder.Services.AddHttpClient("Sysmond", c => { c.BaseAddress = new Uri(sysmond); c.Timeout = TimeSpan.FromSeconds(300); });

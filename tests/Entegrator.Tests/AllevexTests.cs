@@ -13,4 +13,11 @@ public class AllevexTests(ApiFixture api)
         Assert.False((bool)body!["success"]!);
         Assert.Equal("ALLEVEX Esmm gönderme işlemi henüz desteklenmemektedir.", (string)body["mesaj"]!);
     }
+
+    [Fact]
+    public async Task EArchive_status_of_an_unknown_document_fails()
+    {
+        var (_, body) = await api.PostAsync("/earchive/status", TestData.Read("Allevex", true, Guid.NewGuid().ToString()));
+        Assert.False((bool)body!["success"]!);
+    }
 }

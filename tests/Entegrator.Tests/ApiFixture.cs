@@ -70,11 +70,12 @@ public sealed class ApiFixture : IAsyncLifetime
     /// <summary>
     /// The seller's fresh document of a kind through the connector: sent by /{kind}/send where the connector sends
     /// that kind, else made by /{kind}/create and put on the stand-ins' network as sent through the provider (the
-    /// connector only reads it).
+    /// connector only reads it). <paramref name="change"/> edits the create request first.
     /// </summary>
-    public async Task<StoredDocument> SendAsync(string provider, string kind, string? series = null, string? profile = null)
+    public async Task<StoredDocument> SendAsync(string provider, string kind, string? series = null, string? profile = null, Action<JsonObject>? change = null)
     {
         var request = TestData.Document(provider, kind, series, profile);
+        change?.Invoke(request);
         if (!TestData.Connectors[provider].Sends.Contains(kind))
             return Network.Submit(Convert.FromBase64String((string)(await OkAsync($"/{kind}/create", request))["base64"]!),
                 TestData.Kinds[kind].Network, provider, TestData.SellerAlias, TestData.BuyerAlias);

@@ -11,6 +11,8 @@ namespace Entegrator.Tests;
 [Collection("api")]
 public class DocumentJobsTests(ApiFixture api)
 {
+    public static TheoryData<string> DocumentKinds => new(TestData.Kinds.Keys);
+
     /// <summary>Each kind each connector sends.</summary>
     public static TheoryData<string, string> Sent
     {
@@ -103,6 +105,18 @@ public class DocumentJobsTests(ApiFixture api)
     [Theory]
     [MemberData(nameof(Sent))]
     public async Task Send_builds_and_sends_the_document(string provider, string kind) => await api.SendAsync(provider, kind);
+
+    [Theory]
+    [MemberData(nameof(DocumentKinds))]
+    public async Task Send_reports_a_failed_create_and_sends_nothing(string kind)
+    {
+        var request = Document("Edm", kind);
+        request["belge"]!["satirlar"] = null;
+        var (status, body) = await api.PostAsync($"/{kind}/send", request);
+        Assert.Equal(400, status);
+        Assert.StartsWith("Belge UBLi oluşturulamadı", (string)body!["mesaj"]!);
+        Assert.Null(api.Network.Find((string)request["belge"]!["belge"]!["uid"]!));
+    }
 
     [Theory]
     [MemberData(nameof(Sent))]
@@ -272,6 +286,20 @@ public class DocumentJobsTests(ApiFixture api)
         var pdf = Pdf((await api.OkAsync($"/{kind}/{job}", Read(provider, seller, sent.Uuid)))["belge_pdf"]);
         Assert.Contains($"Profil: {Kinds[kind].Profile}", pdf);
         Assert.Contains($"BELGE{Kinds[kind].Root}{sent.Number}", Flat(pdf));
+    }
+
+    [Theory]
+    [InlineData("Edm", "invoice", false)]
+    [InlineData("Allevex", "invoice", false)]
+    [InlineData("Nilvera", "invoice", false)]
+    [InlineData("Sovos", "invoice", false)]
+    [InlineData("Sysmond", "edespatch", true)]
+    public async Task GetUBLtoPDF_fails_for_a_document_without_its_XSLT(string provider, string kind, bool seller)
+    {
+        var sent = await api.SendAsync(provider, kind, change: r => r["belge"]!["firma"]!["xslt_base64"] = "");
+        var (_, body) = await api.PostAsync($"/{kind}/getUBLtoPDF", Read(provider, seller, sent.Uuid));
+        Assert.False((bool)body!["success"]!);
+        Assert.Equal("Belgede görüntüleme şablonu bulunamadı.", (string)body["mesaj"]!);
     }
 
     [Theory]

@@ -1,4 +1,3 @@
-using System.IO.Compression;
 using System.Text.Json.Nodes;
 using StandIns;
 
@@ -22,15 +21,12 @@ public class GibTests(ApiFixture api)
     private static byte[] Bytes(JsonNode body, string name) => Convert.FromBase64String((string)body[name]!);
 
     [Fact]
-    public async Task Invoice_getUBL_returns_the_portals_zip_holding_the_UBL()
+    public async Task Invoice_getUBL_returns_the_UBL_the_portal_sends()
     {
         var doc = await api.SendAsync("Gib", "invoice", "GUF");
         var body = await api.OkAsync("/invoice/getUBL", Request(false, doc: doc));
 
-        using var zip = new ZipArchive(new MemoryStream(Bytes(body, "belge_ubl")));
-        using var xml = new MemoryStream();
-        zip.Entries.Single(e => e.Name.EndsWith(".xml")).Open().CopyTo(xml);
-        Assert.Equal(doc.Ubl, xml.ToArray());
+        Assert.Equal(doc.Ubl, Bytes(body, "belge_ubl"));
         Assert.Equal(doc.Uuid, (string)body["uuid"]!);
     }
 
@@ -62,6 +58,11 @@ public class GibTests(ApiFixture api)
         var doc = await api.SendAsync("Gib", "earchive", "GPA");
         var pdf = TestData.Pdf((await api.OkAsync("/earchive/getUBLtoPDF", Request(true, doc: doc)))["belge_pdf"]);
         Assert.Contains($"BELGEInvoice{doc.Number}", TestData.Flat(pdf));
+
+        var bare = await api.SendAsync("Gib", "earchive", "GPA", change: r => r["belge"]!["firma"]!["xslt_base64"] = "");
+        var (_, refused) = await api.PostAsync("/earchive/getUBLtoPDF", Request(true, doc: bare));
+        Assert.False((bool)refused!["success"]!);
+        Assert.Equal("Belgede görüntüleme şablonu bulunamadı.", (string)refused["mesaj"]!);
     }
 
     [Fact]

@@ -48,6 +48,24 @@ public class LocalJobsTests(ApiFixture api)
     }
 
     [Theory]
+    [InlineData("invoice")]
+    [InlineData("esmm")]
+    [InlineData("emm")]
+    public async Task Create_counts_a_missing_tax_amount_as_zero_and_spells_the_amount_in_its_currency(string kind)
+    {
+        var request = TestData.Document("Edm", kind, connector: Unregistered);
+        request["belge"]!["belge"]!["vergi_tutar"] = null;
+        request["belge"]!["belge"]!["doviz_cinsi_lk"] = 23;   // the central African CFA franc
+        request["belge"]!["belge_vergi_toplamlari"]![0]!["SV_tevkifat"] = 4.00m;
+        var doc = Ubl(await api.OkAsync($"/{kind}/create", request));
+
+        Assert.Equal("100.00", Values(doc, "TaxInclusiveAmount").Single());
+        Assert.Contains(Values(doc, "Note"), note => note.Contains("XAF"));
+        if (kind == "invoice")
+            Assert.Equal("20.00", Values(doc.Descendants().Single(e => e.Name.LocalName == "WithholdingTaxTotal"), "TaxableAmount").Single());
+    }
+
+    [Theory]
     [MemberData(nameof(Kinds))]
     public async Task CreateToPdf_renders_the_document_through_its_XSLT_and_the_PDF_service(string kind)
     {
@@ -78,6 +96,7 @@ public class LocalJobsTests(ApiFixture api)
         request["belge"]!["ekler"]!["odeme"] = new JsonObject { ["uid"] = Guid.NewGuid().ToString(), ["odeme_sekli_lk_fatura_kodu"] = "42", ["doviz_cinsi_lk_fatura_kodu"] = "TRY" };
         var (_, refused) = await api.PostAsync("/emm/create", request);
         Assert.False((bool)refused!["success"]!);
+        Assert.Contains("IBAN", (string)refused["mesaj"]!);
 
         request["belge"]!["ekler"]!["odeme"]!["odeme_iban_no"] = "TR000000000000000000000002";
         var doc = Ubl(await api.OkAsync("/emm/create", request));
@@ -106,6 +125,15 @@ public class LocalJobsTests(ApiFixture api)
         Assert.Equal(1, (int)parsed["belge"]!["belge_hareket_lk"]!);
 
         var (_, xslt) = await api.PostAsync("/convert/extractxslt", new { base64 = xml });
+        Assert.Equal(TestData.Xslt, Encoding.UTF8.GetString(Convert.FromBase64String((string)xslt!["base64"]!)));
+
+        // A PDF attached before the stylesheet is passed over.
+        var text = Encoding.UTF8.GetString(Convert.FromBase64String(xml));
+        var attached = text.Insert(text.IndexOf("<cac:AdditionalDocumentReference>"),
+            "<cac:AdditionalDocumentReference><cbc:ID>EK1</cbc:ID><cbc:IssueDate>2026-01-01</cbc:IssueDate><cac:Attachment>" +
+            $"<cbc:EmbeddedDocumentBinaryObject mimeCode=\"application/pdf\" filename=\"ek.pdf\">{Convert.ToBase64String("%PDF-1.4"u8)}</cbc:EmbeddedDocumentBinaryObject>" +
+            "</cac:Attachment></cac:AdditionalDocumentReference>");
+        (_, xslt) = await api.PostAsync("/convert/extractxslt", new { base64 = Convert.ToBase64String(Encoding.UTF8.GetBytes(attached)) });
         Assert.Equal(TestData.Xslt, Encoding.UTF8.GetString(Convert.FromBase64String((string)xslt!["base64"]!)));
 
         var (_, html) = await api.PostAsync("/convert/xmltohtml", new { base64 = xml });

@@ -21,6 +21,24 @@ public class SysmondTests(ApiFixture api)
     }
 
     [Fact]
+    public async Task Invoice_getlist_fails_when_the_provider_refuses_a_window()
+    {
+        var request = TestData.List("Sysmond", seller: true);
+        request["sifre_bilgileri"]!["vkn"] = "1111111111";
+        var (_, body) = await api.PostAsync("/invoice/getlist", request);
+        Assert.False((bool)body!["success"]!);
+        Assert.Equal("Belge listesi alınamadı.", (string)body["mesaj"]!);
+    }
+
+    [Fact]
+    public async Task Despatch_getUBLwithData_without_a_direction_parses_the_outbox_document_as_outgoing()
+    {
+        var request = TestData.Read("Sysmond", true, (await api.SendAsync("Sysmond", "edespatch")).Uuid);
+        request.Remove("belge_hareket");
+        Assert.Equal(1, (int)(await api.OkAsync("/edespatch/getUBLwithData", request))["belge"]!["belge_hareket_lk"]!);
+    }
+
+    [Fact]
     public async Task An_expired_token_is_renewed_by_logging_in_again()
     {
         var doc = await api.SendAsync("Sysmond", "invoice");

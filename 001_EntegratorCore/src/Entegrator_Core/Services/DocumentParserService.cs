@@ -258,6 +258,10 @@ namespace Entegrator_Core.Services
                     _logger.LogDebug("EmbeddedDocumentBinaryObject bulundu. Dosya: {Filename}, Mime: {Mime}",
                         filename, mimeCode);
 
+                    // Only an XML attachment can be the stylesheet; a PDF or image placed before it is passed over.
+                    if (mimeCode is not null && !mimeCode.Contains("xml", StringComparison.OrdinalIgnoreCase))
+                        continue;
+
                     if (reader.IsEmptyElement)
                     {
                         _logger.LogWarning("EmbeddedDocumentBinaryObject boş.");

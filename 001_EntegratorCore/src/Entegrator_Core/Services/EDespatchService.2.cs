@@ -191,9 +191,9 @@ public partial class EDespatchService
             writer.Flush();
             return ms.ToArray();
         }
-        catch (Exception)
+        catch (Exception ex)
         {
-            throw new Exception("Belge UBLi oluşturulamadı");
+            throw new Exception($"Belge UBLi oluşturulamadı: {ex.Message}", ex);
         }
     }
 

@@ -51,9 +51,9 @@ namespace Entegrator_Core.Services
                 // A null payable amount is spelled out as zero, and a missing currency is treated
                 // as Turkish lira.
                 var priceTxt = Helpers.StaticHelpers.MoneyToTextWithCurrencyType(request.belge.belge.odenecek ?? 0m, request.belge.belge.doviz_cinsi_lk ?? Contracts.Enums.DovizCinsiLk.TurkLirasi);
-                var notes = request.belge.ekler.notlar;
-                // The amount in words is appended to the request's own notes list, not to a copy.
-                // Each call on the same request adds one more such note.
+                var notes = request.belge.ekler.notlar.ToList();
+                // The amount in words is appended to a copy of the request's notes list, so a
+                // second call on the same request does not add it twice.
                 notes.Add(new Notlar { aciklama = priceTxt });
                 var banka = request.belge.firma.banka;
                 var noteType = BuildNotes(EArchiveStaticNoteField, notes, banka);
@@ -264,7 +264,7 @@ namespace Entegrator_Core.Services
                 {
                     LineExtensionAmount = new LineExtensionAmountType { currencyID = request.belge.belge.doviz_cinsi_lk_fatura_kodu, Value = request.belge.belge.brut ?? 0 }, //BelgeBrutTutar
                     TaxExclusiveAmount = new TaxExclusiveAmountType { currencyID = request.belge.belge.doviz_cinsi_lk_fatura_kodu, Value = request.belge.belge.matrah ?? 0 }, //BelgeVergiHaricTutar
-                    TaxInclusiveAmount = new TaxInclusiveAmountType { currencyID = request.belge.belge.doviz_cinsi_lk_fatura_kodu, Value = (request.belge.belge.matrah + request.belge.belge.vergi_tutar) ?? 0 }, //BelgeVergiDahilTutar
+                    TaxInclusiveAmount = new TaxInclusiveAmountType { currencyID = request.belge.belge.doviz_cinsi_lk_fatura_kodu, Value = (request.belge.belge.matrah ?? 0) + (request.belge.belge.vergi_tutar ?? 0) }, //BelgeVergiDahilTutar
                     AllowanceTotalAmount = new AllowanceTotalAmountType { currencyID = request.belge.belge.doviz_cinsi_lk_fatura_kodu, Value = request.belge.belge.indirim ?? 0 }, //BelgeIskontoToplami
                     PayableAmount = new PayableAmountType { currencyID = request.belge.belge.doviz_cinsi_lk_fatura_kodu, Value = request.belge.belge.odenecek ?? 0 } //BelgeOdenecekTutar
                 };
@@ -335,11 +335,11 @@ namespace Entegrator_Core.Services
                 var xml = Encoding.UTF8.GetString(writer.ToArray());
                 return Encoding.UTF8.GetBytes(xml);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // The inner exception is not attached, so callers see only this message and not
-                // the original cause.
-                throw new Exception("Belge UBLi oluşturulamadı");
+                // The original exception is attached and its message added, so callers see the
+                // real cause.
+                throw new Exception($"Belge UBLi oluşturulamadı: {ex.Message}", ex);
             }
 
         }

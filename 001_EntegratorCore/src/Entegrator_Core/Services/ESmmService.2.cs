@@ -98,9 +98,10 @@ namespace Entegrator_Core.Services
                 var yaziile = StaticHelpers.MoneyToTextWithCurrencyType(request.belge.belge.odenecek ?? 0, request.belge.belge.doviz_cinsi_lk ?? DovizCinsiLk.TurkLirasi);
 
                 // This must run before BuildNotes so the text ends up in the output notes. It adds
-                // to the caller's list, so calling this method twice on one request adds the note
-                // twice.
-                request.belge.ekler.notlar.Add(new Notlar
+                // to a copy of the caller's list, so calling this method twice on one request does
+                // not add the note twice.
+                var ekNotlar = request.belge.ekler.notlar.ToList();
+                ekNotlar.Add(new Notlar
                 {
                     aciklama = yaziile
                 });
@@ -108,15 +109,15 @@ namespace Entegrator_Core.Services
                 #endregion
 
                 // The bank details travel as notes instead of a separate payment element.
-                var notlar = BuildNotes(request.belge.ekler.notlar, banka);
+                var notlar = BuildNotes(ekNotlar, banka);
                 // A null currency becomes the enum's default value, and a null document date
                 // becomes DateTime.MinValue. The rate is built from those values, not skipped.
                 var exchangeRate = BuildExchangeRate(request.belge.belge.doviz_cinsi_lk.GetValueOrDefault(), request.belge.belge.doviz_cinsi_lk_fatura_kodu, request.belge.belge.doviz_kuru, request.belge.belge.belge_tarihi.GetValueOrDefault());
 
                 // ID joins series and number with no separator, so series "A" and number
                 // "000000001" give "A000000001". Line IDs are 1-based positions in satirlar order.
-                // TaxInclusiveAmount adds matrah and vergi_tutar as nullables: 1000 + 200 gives
-                // 1200, but if either is null the whole sum becomes 0, not the other addend.
+                // TaxInclusiveAmount adds matrah and vergi_tutar, a null one counting as 0: 1000 + 200
+                // gives 1200, and 1000 with no vergi_tutar gives 1000.
                 // Header totals use vergi for TaxAmount but vergi_tutar for TaxInclusiveAmount.
                 // Every null money field is written as 0, not left out. Line discounts are emitted
                 // only for entries with a rate above 0, so the null-forgiving read of the rate
@@ -278,7 +279,7 @@ namespace Entegrator_Core.Services
                         TaxInclusiveAmount = new TaxInclusiveAmountType
                         {
                             currencyID = request.belge.belge.doviz_cinsi_lk_fatura_kodu,
-                            Value = ((request.belge.belge.matrah + request.belge.belge.vergi_tutar) ?? 0)
+                            Value = (request.belge.belge.matrah ?? 0) + (request.belge.belge.vergi_tutar ?? 0)
                         },
                         AllowanceTotalAmount = new AllowanceTotalAmountType
                         {
@@ -415,10 +416,10 @@ namespace Entegrator_Core.Services
                 
                 #endregion;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Callers cannot tell from this message which field or step failed.
-                throw new Exception("Belge UBLi oluşturulamadı");
+                // The original message and exception go along, so callers can tell what failed.
+                throw new Exception($"Belge UBLi oluşturulamadı: {ex.Message}", ex);
             }
         }
     }

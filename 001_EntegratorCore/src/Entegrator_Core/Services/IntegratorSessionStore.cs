@@ -25,6 +25,9 @@ namespace Entegrator_Core.Services
 
         private readonly IMemoryCache _cache;
 
+        /// <summary>Makes finding or creating a key's semaphore atomic.</summary>
+        private readonly object _lockGate = new();
+
         public IntegratorSessionStore(IMemoryCache cache)
         {
             _cache = cache ?? throw new ArgumentNullException(nameof(cache));
@@ -113,13 +116,14 @@ namespace Entegrator_Core.Services
 
         private SemaphoreSlim GetLock(string key)
         {
-            // GetOrCreate is not atomic, so two first-time callers can each create a semaphore for
-            // the same key and briefly run login together.
-            return _cache.GetOrCreate(key + LockSuffix, entry =>
-            {
-                entry.SlidingExpiration = LockSuresi;
-                return new SemaphoreSlim(1, 1);
-            })!;
+            // GetOrCreate is not atomic, so it runs under _lockGate: two first-time callers get the
+            // same semaphore for the same key and never run login together.
+            lock (_lockGate)
+                return _cache.GetOrCreate(key + LockSuffix, entry =>
+                {
+                    entry.SlidingExpiration = LockSuresi;
+                    return new SemaphoreSlim(1, 1);
+                })!;
         }
     }
 }

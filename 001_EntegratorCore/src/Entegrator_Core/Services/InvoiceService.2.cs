@@ -91,11 +91,11 @@ namespace Entegrator_Core.Services
                 DocumentReferenceType[] additionalDocumentReference = UBLExtensionHelpers.GenerateDocumentReferences(request);
                 // Build calculation summary notes for invoice
                 string SummaryCalculationNote = StaticHelpers.MoneyToTextWithCurrencyType(request.belge.belge.odenecek ?? 0, request.belge.belge.doviz_cinsi_lk ?? DovizCinsiLk.TurkLirasi);
-                // This mutates the caller's request. The note list gains one amount-in-words entry
-                // on every call, so calling CreateXML twice on the same request adds the note
-                // twice. It has to run before BuildNoteTypes reads the list, or the note would be
-                // left out of the document.
-                request.belge.ekler.notlar.Add(new Notlar() { aciklama = SummaryCalculationNote });
+                // The amount-in-words entry goes on a copy of the note list, so calling CreateXML
+                // twice on the same request does not add the note twice. It has to run before
+                // BuildNoteTypes reads the list, or the note would be left out of the document.
+                var notlar = request.belge.ekler.notlar.ToList();
+                notlar.Add(new Notlar() { aciklama = SummaryCalculationNote });
 
                 // BankaHesaplar may be null. It is passed straight to BuildNoteTypes, which
                 // therefore has to accept a null list.
@@ -106,7 +106,7 @@ namespace Entegrator_Core.Services
 
                 // EArchiveStaticNoteField is passed in freshly constructed with no fields set. Any
                 // content it carries in the output comes from BuildNoteTypes itself.
-                NoteType[] Note = BuildNotes(EArchiveStaticNoteField, request.belge.ekler.notlar, BankaHesaplar);
+                NoteType[] Note = BuildNotes(EArchiveStaticNoteField, notlar, BankaHesaplar);
 
 
                 // GetValueOrDefault turns a missing currency or date into the enum's zero value
@@ -384,7 +384,7 @@ namespace Entegrator_Core.Services
                         TaxInclusiveAmount = new()
                             {
                             currencyID = request.belge.belge.doviz_cinsi_lk_fatura_kodu,
-                            Value = (request.belge.belge.matrah + request.belge.belge.vergi_tutar) ?? 0
+                            Value = (request.belge.belge.matrah ?? 0) + (request.belge.belge.vergi_tutar ?? 0)
                             },
                         AllowanceTotalAmount = new()
                             {
@@ -425,14 +425,13 @@ namespace Entegrator_Core.Services
 
                 return Encoding.UTF8.GetBytes(res);
                 }
-            catch (Exception)
+            catch (Exception ex)
                 {
 
                 // Any failure anywhere in the build, including a NullReferenceException from a
-                // missing party, collection or firm record, surfaces as this one message. The
-                // original exception is not passed as the inner exception, so its type and stack
-                // trace are lost to callers.
-                throw new Exception("Belge UBLi oluşturulamadı");
+                // missing party, collection or firm record, surfaces as this message followed by
+                // the original one, which is passed as the inner exception.
+                throw new Exception($"Belge UBLi oluşturulamadı: {ex.Message}", ex);
                 }
             }
         }

@@ -192,8 +192,8 @@ namespace Entegrator_Core.Services
                 {
                     TaxScheme = new TaxSchemeType
                     {
-                        Name = new NameType1 { Value = vergiler.VERGI_PROFIL_DETAY__vergi_turu_lk_adi },
-                        TaxTypeCode = new TaxTypeCodeType { Value = vergiler.VERGI_PROFIL_DETAY__vergi_turu_lk_fatura_kodu }
+                        Name = new NameType1 { Value = vergiler?.VERGI_PROFIL_DETAY__vergi_turu_lk_adi },
+                        TaxTypeCode = new TaxTypeCodeType { Value = vergiler?.VERGI_PROFIL_DETAY__vergi_turu_lk_fatura_kodu }
                     }
                 }
             };

@@ -76,7 +76,7 @@ public enum DovizCinsiLk
     [Description("SGD")]
     SingapurDolari = 22,
 
-    [Description("XOF")]
+    [Description("XAF")]
     CfaFrangiBeac = 23,
 
     [Description("QAR")]

@@ -682,8 +682,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
             try
             {
                 var ublBytes = response.ReturnValue;
-                // ConvertUBLtoPdf logs and returns null instead of throwing, so this can report
-                // success with a null belge_pdf.
+                // ConvertUBLtoPdf logs a failed rendering and throws, so no success goes out without a PDF.
                 var pdfBytes = await ConvertUBLtoPdf(ublBytes, ct).ConfigureAwait(false);
                 return new GetDocumentPDFResponse
                 {
@@ -850,9 +849,9 @@ namespace Entegrator_Core.Integrators.ALLEVEX
             var response = await ExecuteInvoiceAsync(() =>
                   _client.CheckEArchiveInvoiceStateAsync(_ticket, request.uuid, "UUID")
             );
-            // Only a null response counts as failure here, and ServiceResult is not checked before
-            // the status is mapped.
-            if (response != null)
+            // A null response or an error result counts as failure; only a successful result is
+            // mapped to a status.
+            if (response != null && response.ServiceResult == BelsaBex.Result.Success)
             {
                 return new DocumentStatusResponse
                 {
@@ -1913,8 +1912,8 @@ namespace Entegrator_Core.Integrators.ALLEVEX
         }
 
         /// <summary>
-        /// This renders locally from the freelance receipt UBL. A failed render gives success with
-        /// a null PDF.
+        /// This renders locally from the freelance receipt UBL. A failed render throws, so the
+        /// caller reports the failure.
         /// </summary>
         public async Task<GetDocumentPDFResponse> GetESmmUBLToPDFAsync(GetDocumentPDFRequest request, CancellationToken ct = default)
         {
@@ -1952,6 +1951,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
         /// <summary>
         /// The rendering uses the stylesheet embedded in the UBL. The steps are: extract the
         /// stylesheet, transform the UBL to HTML, encode the HTML as UTF-8, then convert it to PDF.
+        /// A failed step is logged and its exception passed on to the caller.
         /// </summary>
         public async Task<byte[]> ConvertUBLtoPdf(byte[] ublBytes, CancellationToken ct = default)
         {
@@ -1965,7 +1965,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
             catch (Exception ex)
             {
                 Logger.LogError(ex, "Dosya çevirimi sırasında hata");
-                return null;
+                throw;
             }
         }
     }

@@ -994,8 +994,7 @@ namespace Entegrator_Core.Integrators.EDM
             try
             {
                 byte[] ubl = response.GetInvoiceResponse[0].CONTENT.Value;
-                // ConvertUBLtoPdf returns null on any failure instead of throwing, so this path
-                // can return success with belge_pdf set to null.
+                // ConvertUBLtoPdf throws on any failure, so no success goes out without a PDF.
                 byte[] pdf = await ConvertUBLtoPdf(ubl, ct).ConfigureAwait(false);
                 return new GetDocumentPDFResponse { success = true, mesaj = "Fatura UBLi indirildi.", uuid = request.uuid, belge_pdf = pdf };
             }
@@ -1915,7 +1914,7 @@ namespace Entegrator_Core.Integrators.EDM
                 {
                     success = true,
                     mesaj = "Belge başarı ile sorgulandı.",
-                    belge_durumu_lk = StatusEnumHelper.EDMESmmStatusMap(response.GetMMStatusResponse.STATUS.STATUS),
+                    belge_durumu_lk = StatusEnumHelper.EDMEmmStatusMap(response.GetMMStatusResponse.STATUS.STATUS),
                     belge_durumu = response.GetMMStatusResponse.STATUS.STATUS,
                     uuid = request.uuid
                 };
@@ -2099,7 +2098,7 @@ namespace Entegrator_Core.Integrators.EDM
         /// <summary>
         /// Renders UBL to PDF in three steps: take the XSLT stored inside the document, transform
         /// the document to HTML with it, then print that HTML to PDF. Every failure is logged and
-        /// turned into a null return, so callers never see an exception from this method.
+        /// passed on to the caller.
         /// </summary>
         public async Task<byte[]> ConvertUBLtoPdf(byte[] ublBytes, CancellationToken ct = default)
         {
@@ -2114,7 +2113,7 @@ namespace Entegrator_Core.Integrators.EDM
             catch (Exception ex)
             {
                 Logger.LogError(ex, "Dosya çevirimi sırasında hata");
-                return null;
+                throw;
             }
         }
 

@@ -170,9 +170,8 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
         }
     }
     /// <summary>
-    /// ZipBytes is returned as it arrives, without extraction, and the Xml field is ignored. A
-    /// missing ZipBytes yields an empty array with success = true. Transport and data failures
-    /// return success = false instead of throwing.
+    /// Inline Xml takes precedence, else the UBL is extracted from ZipBytes, as for e-archives.
+    /// Neither present, transport and data failures return success = false instead of throwing.
     /// </summary>
     public async Task<GetDocumentUBLResponse> GetInvoiceUBLAsync(GetDocumentUBLRequest request, CancellationToken ct = default)
     {
@@ -211,12 +210,20 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
             }
 
 
+            var data = response.Data.Data;
+            byte[]? ublBytes = !string.IsNullOrEmpty(data.Xml) ? Encoding.UTF8.GetBytes(data.Xml)
+                : data.ZipBytes is { Length: > 0 } ? await rx.ExtractXmlFromZipAsync(data.ZipBytes, ct).ConfigureAwait(false) : null;
+            if (ublBytes is null)
+            {
+                return new GetDocumentUBLResponse { success = false, mesaj = "Belge içeriği bulunamadı." };
+            }
+
             return new GetDocumentUBLResponse
             {
                 success = true,
                 mesaj = "Fatura UBLi indirildi.",
-                uuid = response.Data.Data.UrlOid,
-                belge_ubl = response.Data.Data.ZipBytes ?? Array.Empty<byte>()
+                uuid = data.UrlOid,
+                belge_ubl = ublBytes
             };
         }
         catch (Exception ex) when (!(ex is InvalidOperationException))
@@ -406,7 +413,7 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
                     belgeno = Convert.ToString(belgeno),
                     fileBytes = ublBytes,
                     vkn = vkntckn,
-                }
+                }, ct
                 ).ConfigureAwait(false);
                 // An upload failure only logs; the caller still gets the UBL with nas_yukleme =
                 // false.
@@ -533,8 +540,9 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
                 };
             }
 
-            // The parse runs for both directions; only Gelen documents are uploaded to storage.
-            var belgeBilgisi = await rx.ReadFieldsFromXmlAsync(ublBytes, request.belge_hareket ?? BelgeHareketLk.Gelen).ConfigureAwait(false);
+            // The parse runs for both directions, a null one read as outgoing like the download
+            // (tip 1); only Gelen documents are uploaded to storage.
+            var belgeBilgisi = await rx.ReadFieldsFromXmlAsync(ublBytes, request.belge_hareket ?? BelgeHareketLk.Giden).ConfigureAwait(false);
             parsedBelge = belgeBilgisi.belge;
             if (request.belge_hareket is BelgeHareketLk.Gelen)
             {
@@ -545,7 +553,7 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
                     belgeno = Convert.ToString(belgeno),
                     fileBytes = ublBytes,
                     vkn = vkntckn,
-                }
+                }, ct
                 ).ConfigureAwait(false);
                 // As above, a storage failure does not fail the response.
                 if (!uploaded)
@@ -608,8 +616,7 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
 
                 if (nasresult != null)
                 {
-                    // ConvertUBLtoPdf returns null on any error, and that null is passed through
-                    // as belge_pdf with success = true.
+                    // ConvertUBLtoPdf throws on any error, so success = true always carries a PDF.
                     byte[] nasResultPdfByte = await ConvertUBLtoPdf(nasresult, ct).ConfigureAwait(false);
                     return new GetDocumentPDFResponse
                     {
@@ -773,7 +780,7 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
     }
     /// <summary>
     /// The pipeline is: XSLT embedded in the UBL, then HTML, then UTF-8 bytes, then PDF. Any
-    /// failure in a step is logged and yields null; nothing is thrown to the caller.
+    /// failure in a step is logged and passed on to the caller.
     /// </summary>
     public async Task<byte[]> ConvertUBLtoPdf(
     byte[] ublBytes,
@@ -789,7 +796,7 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
         catch (Exception ex)
         {
             Logger.LogError(ex, "Dosya çevirimi sırasında hata");
-            return null!;
+            throw;
         }
     }
 }

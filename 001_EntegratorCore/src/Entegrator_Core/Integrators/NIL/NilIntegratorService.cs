@@ -43,16 +43,16 @@ namespace Entegrator_Core.Integrators.NIL
         /// Bu entegratörün kurum tipi.
         /// </summary>
         public override EntegreKurumuLk IntegratorType => EntegreKurumuLk.Nilvera;
-        private static string NilveraUrl = "https://api.nilvera.com";
-        public static string NilveraTestUrl = "https://apitest.nilvera.com";
+        public static string NilveraUrl = "https://api.nilvera.com";
+        private static string NilveraTestUrl = "https://apitest.nilvera.com";
         /// <summary>
         /// A single static client is shared by every instance and request. It is built from
-        /// NilveraTestUrl on first use, so the start can set the base address before any call; it
-        /// then stays fixed for the whole process. Per-call credentials travel in the request
-        /// header, not in the client.
+        /// NilveraUrl, the production address, on first use, so the start can set the base address
+        /// before any call; it then stays fixed for the whole process. Per-call credentials travel
+        /// in the request header, not in the client.
         /// </summary>
         private static RestClient? _shared;
-        private static RestClient _client => _shared ??= new RestClient(NilveraTestUrl);
+        private static RestClient _client => _shared ??= new RestClient(NilveraUrl);
         #region Helper Functions
 
         /// <summary>
@@ -408,8 +408,7 @@ namespace Entegrator_Core.Integrators.NIL
             if (err is not null) return new GetDocumentPDFResponse { success = false, mesaj = err };
             if (data is null) return new GetDocumentPDFResponse { success = false, mesaj = "Belge UBL'i bulunamadı." };
             // Builds the PDF locally from the UBL's embedded stylesheet instead of asking the
-            // provider. ConvertUBLtoPdf returns null on failure, and this response still reports
-            // success in that case.
+            // provider. ConvertUBLtoPdf throws on failure, so success always carries a PDF.
             var resp = await ConvertUBLtoPdf(Encoding.UTF8.GetBytes(data), ct).ConfigureAwait(false);
 
             return new GetDocumentPDFResponse { success = true, mesaj = "Belge UBL'i alındı.", uuid = request.uuid, belge_pdf = resp };
@@ -605,7 +604,7 @@ namespace Entegrator_Core.Integrators.NIL
             if (err is not null) return new GetDocumentPDFResponse { success = false, mesaj = err };
             if (data is null) return new GetDocumentPDFResponse { success = false, mesaj = "Belge UBL'i bulunamadı." };
 
-            // A null PDF from a failed conversion is returned inside a success response.
+            // A failed conversion throws, so no success response goes out without a PDF.
             var resp = await ConvertUBLtoPdf(Encoding.UTF8.GetBytes(data), ct).ConfigureAwait(false);
             return new GetDocumentPDFResponse { success = true, mesaj = "Belge UBL'i alındı.", uuid = request.uuid, belge_pdf = resp };
         }
@@ -900,7 +899,7 @@ namespace Entegrator_Core.Integrators.NIL
             var (data, err) = await ExecuteAsync<string>(request, r, ct);
             if (err is not null) return new GetDocumentPDFResponse { success = false, mesaj = err };
             if (data is null) return new GetDocumentPDFResponse { success = false, mesaj = "Belge UBL'i bulunamadı." };
-            // A conversion failure yields a null PDF while the response still reports success.
+            // A conversion failure throws instead of reporting success without a PDF.
             var resp = await ConvertUBLtoPdf(Encoding.UTF8.GetBytes(data), ct).ConfigureAwait(false);
 
             return new GetDocumentPDFResponse { success = true, mesaj = "Belge UBL'i alındı.", uuid = request.uuid, belge_pdf = resp };
@@ -922,10 +921,10 @@ namespace Entegrator_Core.Integrators.NIL
             }
             catch (Exception ex)
             {
-                // Any exception in these steps, cancellation included, is logged and swallowed.
-                // Callers get null instead of an exception.
+                // Any exception in these steps, cancellation included, is logged and passed on to
+                // the caller.
                 Logger.LogError(ex, "Dosya çevirimi sırasında hata");
-                return null;
+                throw;
             }
         }
         #endregion

@@ -95,8 +95,7 @@ namespace Entegrator_Core.Integrators.Sovos
             if (ubl == null || ubl.Length == 0)
                 throw new Exception("Fatura UBLi alınamadı.");
 
-            // ConvertUBLtoPdf returns null on any failure instead of throwing, so this path can
-            // return success with belge_pdf set to null.
+            // ConvertUBLtoPdf throws on any failure, so no success goes out without a PDF.
             var pdf = await ConvertUBLtoPdf(ubl, ct).ConfigureAwait(false);
             return new GetDocumentPDFResponse { success = true, mesaj = "Fatura UBLi indirildi.", uuid = request.uuid, belge_pdf = pdf };
         }

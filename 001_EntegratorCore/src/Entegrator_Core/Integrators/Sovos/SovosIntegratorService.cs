@@ -390,8 +390,7 @@ namespace Entegrator_Core.Integrators.Sovos
         #region     Zip - XML - PDF
         /// <summary>
         /// Renders the UBL through the XSLT embedded in the document, then converts the resulting
-        /// HTML to PDF. Any error, cancellation included, is logged and yields null rather than
-        /// propagating.
+        /// HTML to PDF. Any error, cancellation included, is logged and passed on to the caller.
         /// </summary>
         public async Task<byte[]?> ConvertUBLtoPdf(byte[] ublBytes, CancellationToken ct = default)
         {
@@ -405,7 +404,7 @@ namespace Entegrator_Core.Integrators.Sovos
             catch (Exception ex)
             {
                 Logger.LogError(ex, "Dosya çevirimi sırasında hata");
-                return null;
+                throw;
             }
         }
         #endregion

@@ -200,9 +200,13 @@ namespace Entegrator_Core.Integrators.Sysmond
                 var resp = await CreateRequestAsync<SysmondInvoiceListResponseModel>(
                     request.sifre_bilgileri, rq, ct).ConfigureAwait(false);
 
-                // A window whose call fails is skipped without an error. Documents already
-                // gathered from other windows are still returned.
-                if (resp.IsSuccessful)
+                // A window whose call fails fails the whole list, so no partial list is reported
+                // as complete.
+                if (!resp.IsSuccessful)
+                {
+                    return new GetDocumentListResponse { success = false, mesaj = "Belge listesi alınamadı." };
+                }
+                else
                 {
                     if (resp.Data?.Data?.Count > 0)
                     {
@@ -240,8 +244,8 @@ namespace Entegrator_Core.Integrators.Sysmond
                 ilkTarih = sonTarih;
             }
 
-            // An empty result still counts as success here, with a "not found" message and no
-            // document list.
+            // An empty result from windows that all answered still counts as success here, with a
+            // "not found" message and no document list.
             if (tumBelgeler.Count > 0)
             {
                 return new GetDocumentListResponse
@@ -493,7 +497,11 @@ namespace Entegrator_Core.Integrators.Sysmond
 
                 var resp = await CreateRequestAsync<SysmondDespatchListResponseModel>(request.sifre_bilgileri, rq, ct).ConfigureAwait(false);
 
-                if (resp.IsSuccessful)
+                if (!resp.IsSuccessful)
+                {
+                    return new GetDocumentListResponse { success = false, mesaj = "Belge listesi alınamadı." };
+                }
+                else
                 {
                     if (resp.Data?.Data?.Count > 0)
                     {
@@ -628,7 +636,7 @@ namespace Entegrator_Core.Integrators.Sysmond
         
         /// <summary>
         /// Downloads the despatch XML and parses it into the document model. When belge_hareket is
-        /// null, the parser is told the document is incoming.
+        /// null, the document comes from the outgoing endpoint and is parsed as outgoing.
         /// </summary>
         public async Task<GetDocumentUBLWithDataResponse> GetDespatchUBLWithDataAsync(GetDocumentUBLRequest request, CancellationToken ct = default)
         {
@@ -657,7 +665,7 @@ namespace Entegrator_Core.Integrators.Sysmond
 
             try
             {
-                var belge = await rs.ReadFieldsFromXmlAsync(resp?.Data?.Data, request.belge_hareket ?? BelgeHareketLk.Gelen).ConfigureAwait(false);
+                var belge = await rs.ReadFieldsFromXmlAsync(resp?.Data?.Data, request.belge_hareket ?? BelgeHareketLk.Giden).ConfigureAwait(false);
 
                 return new GetDocumentUBLWithDataResponse
                 {
@@ -737,8 +745,8 @@ namespace Entegrator_Core.Integrators.Sysmond
 
             try
             {
-                // ConvertUBLtoPdf catches its own errors and returns null. A failed rendering
-                // therefore reaches this point as a null PDF instead of an exception.
+                // ConvertUBLtoPdf logs a failed rendering and throws, so no success goes out
+                // without a PDF.
                 var belgePdf = await ConvertUBLtoPdf(resp?.Data?.Data, ct).ConfigureAwait(false);
 
                 return new GetDocumentPDFResponse
@@ -758,7 +766,7 @@ namespace Entegrator_Core.Integrators.Sysmond
         /// <summary>
         /// Renders UBL to PDF in three steps: take the XSLT embedded in the document, transform the
         /// document to HTML, then convert the UTF-8 bytes of that HTML to PDF. Any failure is
-        /// logged and returns null instead of throwing.
+        /// logged and passed on to the caller.
         /// </summary>
         public async Task<byte[]?> ConvertUBLtoPdf(byte[] ublBytes, CancellationToken ct = default)
         {
@@ -778,7 +786,7 @@ namespace Entegrator_Core.Integrators.Sysmond
             catch (Exception ex)
             {
                 Logger.LogError(ex, "Dosya çevirimi sırasında hata");
-                return null;
+                throw;
             }
         }
     }
