@@ -14,10 +14,13 @@ public class SysmondTests(ApiFixture api)
         var doc = await api.SendAsync("Sysmond", kind);
         Assert.Equal(102, (int)(await api.OkAsync($"/{kind}/status", TestData.Read("Sysmond", true, doc.Uuid)))["belge_durumu_lk"]!);
 
-        api.Network.SetStatus(doc, DocStatus.Accepted);
-        var (_, accepted) = await api.PostAsync($"/{kind}/status", TestData.Read("Sysmond", false, doc.Uuid));
-        Assert.Equal("ONAYLANDI", (string)accepted!["belge_durumu"]!);
-        Assert.Equal(888, (int)accepted["belge_durumu_lk"]!);
+        foreach (var (status, text, state) in new[] { (DocStatus.Accepted, "ONAYLANDI", 888), (DocStatus.Rejected, "REDDEDİLDİ", 201) })
+        {
+            api.Network.SetStatus(doc, status);
+            var (_, answer) = await api.PostAsync($"/{kind}/status", TestData.Read("Sysmond", false, doc.Uuid));
+            Assert.Equal(text, (string)answer!["belge_durumu"]!);
+            Assert.Equal(state, (int)answer["belge_durumu_lk"]!);
+        }
     }
 
     [Fact]
