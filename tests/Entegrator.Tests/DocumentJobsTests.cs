@@ -11,8 +11,6 @@ namespace Entegrator.Tests;
 [Collection("api")]
 public class DocumentJobsTests(ApiFixture api)
 {
-    public static TheoryData<string> DocumentKinds => new(TestData.Kinds.Keys);
-
     /// <summary>Each kind each connector sends.</summary>
     public static TheoryData<string, string> Sent
     {
@@ -107,7 +105,7 @@ public class DocumentJobsTests(ApiFixture api)
     public async Task Send_builds_and_sends_the_document(string provider, string kind) => await api.SendAsync(provider, kind);
 
     [Theory]
-    [MemberData(nameof(DocumentKinds))]
+    [MemberData(nameof(LocalJobsTests.Kinds), MemberType = typeof(LocalJobsTests))]
     public async Task Send_reports_a_failed_create_and_sends_nothing(string kind)
     {
         var request = Document("Edm", kind);
