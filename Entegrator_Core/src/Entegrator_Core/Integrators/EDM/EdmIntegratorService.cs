@@ -245,7 +245,7 @@ namespace Entegrator_Core.Integrators.EDM
             };
         }
 
-        #region Session yardımcıları (16.3)
+        #region Session yardımcıları
 
         /// <summary>
         /// Builds the session-store key for one service and one login. The user name is trimmed and
@@ -295,11 +295,9 @@ namespace Entegrator_Core.Integrators.EDM
 
             // When the store already holds a valid ticket for this key, the login delegate is not
             // run.
-            string ticket = await _sessionStore.GetOrCreateAsync(GetSessionKey(ServisFatura, credentials),
-                EdmSessionSuresi, _ => LoginInvoiceAsync(credentials), ct).ConfigureAwait(false);
-
             // Callers read _ticket right after this await to build their request header.
-            _ticket = ticket;
+            _ticket = await _sessionStore.GetOrCreateAsync(GetSessionKey(ServisFatura, credentials),
+                EdmSessionSuresi, _ => LoginInvoiceAsync(credentials), ct).ConfigureAwait(false);
         }
 
         /// <summary>
@@ -334,10 +332,8 @@ namespace Entegrator_Core.Integrators.EDM
             _credentials = credentials;
             _despatchClient ??= CreateDespatchClient(credentials);
 
-            string ticket = await _sessionStore.GetOrCreateAsync(GetSessionKey(ServisIrsaliye, credentials),
+            _despatchTicket = await _sessionStore.GetOrCreateAsync(GetSessionKey(ServisIrsaliye, credentials),
                 EdmSessionSuresi, _ => LoginDespatchAsync(credentials), ct).ConfigureAwait(false);
-
-            _despatchTicket = ticket;
         }
 
         /// <summary>
@@ -368,10 +364,8 @@ namespace Entegrator_Core.Integrators.EDM
             _credentials = credentials;
             _esmmClient ??= CreateEsmmClient(credentials);
 
-            string ticket = await _sessionStore.GetOrCreateAsync(GetSessionKey(ServisSmm, credentials),
+            _esmmTicket = await _sessionStore.GetOrCreateAsync(GetSessionKey(ServisSmm, credentials),
                 EdmSessionSuresi, _ => LoginEsmmAsync(credentials), ct).ConfigureAwait(false);
-
-            _esmmTicket = ticket;
         }
 
         /// <summary>
@@ -402,10 +396,8 @@ namespace Entegrator_Core.Integrators.EDM
             _credentials = credentials;
             _emmClient ??= CreateEmmClient(credentials);
 
-            string ticket = await _sessionStore.GetOrCreateAsync(GetSessionKey(ServisEmm, credentials),
+            _emmTicket = await _sessionStore.GetOrCreateAsync(GetSessionKey(ServisEmm, credentials),
                 EdmSessionSuresi, _ => LoginEmmAsync(credentials), ct).ConfigureAwait(false);
-
-            _emmTicket = ticket;
         }
 
         /// <summary>
@@ -1027,7 +1019,7 @@ namespace Entegrator_Core.Integrators.EDM
                 mesaj = "Kontör bilgisi alındı.",
                 Urunler = new List<Urunler>
                 {
-                    new Urunler { urun = BelgeTuruLk.EFatura, kontor = (long)response.CheckCounterResponse.COUNTER_LEFT }
+                    new Urunler { urun = BelgeTuruLk.EFatura, kontor = response.CheckCounterResponse.COUNTER_LEFT }
                 }
             };
         }

@@ -22,14 +22,14 @@ namespace Entegrator_Core.Integrators.GIB;
 /// </summary>
 public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, IEArchiveIntegrator
 {
-    DocumentParserService rx;
+    DocumentParserService _documentParserService;
     public static string baseUrl = "https://hub.relay-portal.example";
     public static string RalvaroStorageBaseUrl = "https://backup-storage.relay-portal.example";
     public GibIntegratorService(
         ILogger<GibIntegratorService> logger,
         DocumentParserService documentParserService) : base(logger)
     {
-        rx = documentParserService;
+        _documentParserService = documentParserService;
     }
     public override EntegreKurumuLk IntegratorType => EntegreKurumuLk.Gib;
     /// <summary>
@@ -212,7 +212,7 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
 
             var data = response.Data.Data;
             byte[]? ublBytes = !string.IsNullOrEmpty(data.Xml) ? Encoding.UTF8.GetBytes(data.Xml)
-                : data.ZipBytes is { Length: > 0 } ? await rx.ExtractXmlFromZipAsync(data.ZipBytes, ct).ConfigureAwait(false) : null;
+                : data.ZipBytes is { Length: > 0 } ? await _documentParserService.ExtractXmlFromZipAsync(data.ZipBytes, ct).ConfigureAwait(false) : null;
             if (ublBytes is null)
             {
                 return new GetDocumentUBLResponse { success = false, mesaj = "Belge içeriği bulunamadı." };
@@ -339,7 +339,7 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
             // upload: series followed by the number without leading zeros.
             if (!string.IsNullOrWhiteSpace(request.uuid))
             {
-                byte[] nasresult = await DownloadToNas(new NasModel
+                byte[] nasresult = await DownloadFromNas(new NasModel
                 {
                     belgeno = request.belge_no,
                     vkn = request.cari_vkn_tckn
@@ -385,7 +385,7 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
             else if (data.ZipBytes is { Length: > 0 })
             {
                 Logger.LogDebug("GİB response'unda zip bulundu, extract ediliyor. UUID: {Uuid}", data.UrlOid);
-                ublBytes = await rx.ExtractXmlFromZipAsync(data.ZipBytes, ct).ConfigureAwait(false);
+                ublBytes = await _documentParserService.ExtractXmlFromZipAsync(data.ZipBytes, ct).ConfigureAwait(false);
 
             }
             else
@@ -403,14 +403,14 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
             // on every call.
             if (request.belge_hareket is BelgeHareketLk.Gelen)
             {
-                var belgeBilgisi = await rx.ReadFieldsFromXmlAsync(ublBytes, request.belge_hareket ?? BelgeHareketLk.Gelen).ConfigureAwait(false);
+                var belgeBilgisi = await _documentParserService.ReadFieldsFromXmlAsync(ublBytes, request.belge_hareket ?? BelgeHareketLk.Gelen).ConfigureAwait(false);
                 string? vkntckn = belgeBilgisi.belge.cari_vkn_tckn;
                 // The storage name comes from the parsed XML. Series "ABC" and number 123 give
                 // "ABC123", so a BelgeNo of "ABC0000123" is stored as "ABC123".
                 string? belgeno = $"{belgeBilgisi.belge.belge_seri_no}{belgeBilgisi.belge.belge_no}";
                 uploaded = await UploadToNas(new NasModel
                 {
-                    belgeno = Convert.ToString(belgeno),
+                    belgeno = belgeno,
                     fileBytes = ublBytes,
                     vkn = vkntckn,
                 }, ct
@@ -471,7 +471,7 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
         {
             if (!string.IsNullOrWhiteSpace(request.uuid))
             {
-                byte[] nasresult = await DownloadToNas(new NasModel
+                byte[] nasresult = await DownloadFromNas(new NasModel
                 {
                     belgeno = request.belge_no,
                     vkn = request.cari_vkn_tckn
@@ -485,7 +485,7 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
                         success = true,
                         mesaj = "Fatura UBLi indirildi.",
                         nas_yukleme = uploaded,
-                        belge = (await rx.ReadFieldsFromXmlAsync(nasresult, request.belge_hareket ?? BelgeHareketLk.Gelen).ConfigureAwait(false)).belge,
+                        belge = (await _documentParserService.ReadFieldsFromXmlAsync(nasresult, request.belge_hareket ?? BelgeHareketLk.Gelen).ConfigureAwait(false)).belge,
                     };
                 }
             }
@@ -513,7 +513,7 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
                 if (response.Data.Data.Url.Contains("https://ebelgeservis.gib.gov.tr/apigateway/ebelgews/api/v1/xml/", StringComparison.OrdinalIgnoreCase))
                 {
                     Logger.LogDebug("GİB response'unda zip bulundu, extract ediliyor. UUID: {Uuid}", data.UrlOid);
-                    ublBytes = await rx.ExtractXmlFromZipAsync(data.XMLBytes, ct).ConfigureAwait(false);
+                    ublBytes = await _documentParserService.ExtractXmlFromZipAsync(data.XMLBytes, ct).ConfigureAwait(false);
 
                 }
                 else
@@ -526,7 +526,7 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
             else if (data.ZipBytes is { Length: > 0 })
             {
                 Logger.LogDebug("GİB response'unda zip bulundu, extract ediliyor. UUID: {Uuid}", data.UrlOid);
-                ublBytes = await rx.ExtractXmlFromZipAsync(data.ZipBytes, ct).ConfigureAwait(false);
+                ublBytes = await _documentParserService.ExtractXmlFromZipAsync(data.ZipBytes, ct).ConfigureAwait(false);
 
             }
             else
@@ -542,7 +542,7 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
 
             // The parse runs for both directions, a null one read as outgoing like the download
             // (tip 1); only Gelen documents are uploaded to storage.
-            var belgeBilgisi = await rx.ReadFieldsFromXmlAsync(ublBytes, request.belge_hareket ?? BelgeHareketLk.Giden).ConfigureAwait(false);
+            var belgeBilgisi = await _documentParserService.ReadFieldsFromXmlAsync(ublBytes, request.belge_hareket ?? BelgeHareketLk.Giden).ConfigureAwait(false);
             parsedBelge = belgeBilgisi.belge;
             if (request.belge_hareket is BelgeHareketLk.Gelen)
             {
@@ -550,7 +550,7 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
                 string? belgeno = $"{belgeBilgisi.belge.belge_seri_no}{belgeBilgisi.belge.belge_no}";
                 uploaded = await UploadToNas(new NasModel
                 {
-                    belgeno = Convert.ToString(belgeno),
+                    belgeno = belgeno,
                     fileBytes = ublBytes,
                     vkn = vkntckn,
                 }, ct
@@ -608,7 +608,7 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
         {
             if (!string.IsNullOrWhiteSpace(request.uuid))
             {
-                byte[] nasresult = await DownloadToNas(new NasModel
+                byte[] nasresult = await DownloadFromNas(new NasModel
                 {
                     belgeno = request.belge_no,
                     vkn = request.cari_vkn_tckn
@@ -655,7 +655,7 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
             else if (data.ZipBytes is { Length: > 0 })
             {
                 Logger.LogDebug("GİB response'unda zip bulundu, extract ediliyor. UUID: {Uuid}", data.UrlOid);
-                xmlBytes = await rx.ExtractXmlFromZipAsync(data.ZipBytes, ct).ConfigureAwait(false);
+                xmlBytes = await _documentParserService.ExtractXmlFromZipAsync(data.ZipBytes, ct).ConfigureAwait(false);
 
             }
             else
@@ -738,7 +738,7 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
     /// Returns null for a miss, an HTTP error, an empty body or any exception. Callers treat every
     /// null as "fetch from the portal".
     /// </summary>
-    public async Task<byte[]?> DownloadToNas(NasModel model, CancellationToken ct = default)
+    public async Task<byte[]?> DownloadFromNas(NasModel model, CancellationToken ct = default)
     {
         Logger.LogDebug("Ralvaro storage'dan indiriliyor. VKN: {Vkn}, Dosya: {Dosya}",
             model.vkn, model.belgeno);
@@ -788,10 +788,10 @@ public class GibIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, I
     {
         try
         {
-            var xslt = rx.ExtractEmbeddedXslt(ublBytes);
-            string html = rx.TransformToHtml(ublBytes, xslt);
+            var xslt = _documentParserService.ExtractEmbeddedXslt(ublBytes);
+            string html = _documentParserService.TransformToHtml(ublBytes, xslt);
             byte[] htmlBytes = Encoding.UTF8.GetBytes(html);
-            return await rx.ConvertHtmlToPdfAsync(htmlBytes, ct).ConfigureAwait(false);
+            return await _documentParserService.ConvertHtmlToPdfAsync(htmlBytes, ct).ConfigureAwait(false);
         }
         catch (Exception ex)
         {

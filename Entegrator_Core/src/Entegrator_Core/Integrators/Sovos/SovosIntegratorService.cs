@@ -162,10 +162,10 @@ namespace Entegrator_Core.Integrators.Sovos
                     ToDate = bitis,
                     ToDateSpecified = true
                 }), ct).ConfigureAwait(false);
-                var ss = response?.getUBLListResponse1;
-                if (ss != null)
+                var ublListesi = response?.getUBLListResponse1;
+                if (ublListesi != null)
                 {
-                    foreach (var item in ss)
+                    foreach (var item in ublListesi)
                     {
                         tumBelgeler.Add(new DocumentInfo()
                         {
@@ -221,8 +221,8 @@ namespace Entegrator_Core.Integrators.Sovos
                         UUID = parca,
                     }), ct).ConfigureAwait(false);
                     // Each envelope status answered is mapped and added to belge_durumu_listesi.
-                    var ss = response?.getEnvelopeStatusResponse1;
-                    if (ss != null) tumBelgeler.belge_durumu_listesi.AddRange(ss.Select(s => new DocumentStatusList { uuid = s.UUID, belge_durumu_lk = StatusEnumHelper.SovosInvoiceStatusMap(s.StatusCode) }));
+                    var zarfDurumlari = response?.getEnvelopeStatusResponse1;
+                    if (zarfDurumlari != null) tumBelgeler.belge_durumu_listesi.AddRange(zarfDurumlari.Select(s => new DocumentStatusList { uuid = s.UUID, belge_durumu_lk = StatusEnumHelper.SovosInvoiceStatusMap(s.StatusCode) }));
                 }
             }
             if (tumBelgeler.belge_durumu_listesi.Count() > 0)
@@ -247,8 +247,8 @@ namespace Entegrator_Core.Integrators.Sovos
         public async Task<GetDocumentUBLResponse> GetInvoiceUBLAsync(GetDocumentUBLRequest request, CancellationToken ct = default)
         {
             GetDocumentUBLResponse tumBelgeler = new GetDocumentUBLResponse() { belge_ubl_listesi = new List<DocumentListUBL>() };
-            var sifre2 = request.sifre_bilgileri;
-            var vkn2 = (!string.IsNullOrEmpty(sifre2.tckn) && sifre2.tckn.Length == 11) ? sifre2.tckn : sifre2.vkn;
+            var sifre = request.sifre_bilgileri;
+            var vkn = (!string.IsNullOrEmpty(sifre.tckn) && sifre.tckn.Length == 11) ? sifre.tckn : sifre.vkn;
             var type = request.belge_hareket == BelgeHareketLk.Gelen ? "INBOUND" : "OUTBOUND";
             if (request.uuid_list != null && request.uuid_list.Length != 0)
             {
@@ -258,7 +258,7 @@ namespace Entegrator_Core.Integrators.Sovos
                     var response = await ExecuteInvoiceAsync(request.sifre_bilgileri, client => client.getUBLAsync(new getUBLRequest
                     {
                         Identifier = request.sifre_bilgileri.ws_eposta,
-                        VKN_TCKN = vkn2,
+                        VKN_TCKN = vkn,
                         UUID = parca,
                         DocType = "INVOICE",
                         Type = type,
@@ -300,8 +300,8 @@ namespace Entegrator_Core.Integrators.Sovos
         public async Task<GetDocumentUBLWithDataResponse> GetInvoiceUBLWithDataAsync(GetDocumentUBLRequest request, CancellationToken ct = default)
         {
             GetDocumentUBLWithDataResponse tumBelgeler = new GetDocumentUBLWithDataResponse() { belge_listesi = new List<DocumentInfo>() };
-            var sifre2 = request.sifre_bilgileri;
-            var vkn2 = (!string.IsNullOrEmpty(sifre2.tckn) && sifre2.tckn.Length == 11) ? sifre2.tckn : sifre2.vkn;
+            var sifre = request.sifre_bilgileri;
+            var vkn = (!string.IsNullOrEmpty(sifre.tckn) && sifre.tckn.Length == 11) ? sifre.tckn : sifre.vkn;
             var type = request.belge_hareket == BelgeHareketLk.Gelen ? "INBOUND" : "OUTBOUND";
             if (request.uuid_list != null && request.uuid_list.Length != 0)
             {
@@ -311,7 +311,7 @@ namespace Entegrator_Core.Integrators.Sovos
                     var response = await ExecuteInvoiceAsync(request.sifre_bilgileri, client => client.getUBLAsync(new getUBLRequest
                     {
                         Identifier = request.sifre_bilgileri.ws_eposta,
-                        VKN_TCKN = vkn2,
+                        VKN_TCKN = vkn,
                         UUID = parca,
                         DocType = "INVOICE",
                         Type = type,
@@ -323,10 +323,10 @@ namespace Entegrator_Core.Integrators.Sovos
                         {
                             // A missing direction defaults to incoming when parsing. Documents the
                             // parser cannot turn into a record are skipped silently.
-                            var xmlLines = await documentParser.ReadFieldsFromXmlAsync(ubl, request.belge_hareket ?? BelgeHareketLk.Gelen).ConfigureAwait(false);
-                            if (xmlLines != null && xmlLines.belge != null)
+                            var parsed = await documentParser.ReadFieldsFromXmlAsync(ubl, request.belge_hareket ?? BelgeHareketLk.Gelen).ConfigureAwait(false);
+                            if (parsed != null && parsed.belge != null)
                             {
-                                tumBelgeler.belge_listesi.Add(xmlLines.belge);
+                                tumBelgeler.belge_listesi.Add(parsed.belge);
                             }
                         }
                     }
