@@ -5,8 +5,6 @@ using Entegrator_Core.Contracts.Interface;
 using Entegrator_Core.Integrators.Base;
 using Entegrator_Core.Services;
 using Microsoft.Extensions.Logging;
-using static Entegrator_Core.Integrators.ALLEVEX.AllevexIntegratorService;
-using System.Runtime.InteropServices.JavaScript;
 using System.ServiceModel;
 
 namespace Entegrator_Core.Integrators.ALLEVEX
@@ -89,28 +87,24 @@ namespace Entegrator_Core.Integrators.ALLEVEX
         /// </summary>
         private BelsaBex.IntegrationServiceSoapClient CreateClient(IntegratorCredentials credentials)
         {
-            string tUrl = ALLEVEXFaturaUrl;
-            var endpoint = new EndpointAddress(tUrl);
+            var endpoint = new EndpointAddress(ALLEVEXFaturaUrl);
             return new BelsaBex.IntegrationServiceSoapClient(GetHttpsBinding(true, true), endpoint);
         }
         private DalraBex.IntegrationServiceSoapClient CreateDespatchClient(IntegratorCredentials credentials)
         {
-            string tUrl = ALLEVEXIrsaliyeUrl;
-            var endpoint = new EndpointAddress(tUrl);
+            var endpoint = new EndpointAddress(ALLEVEXIrsaliyeUrl);
             return new DalraBex.IntegrationServiceSoapClient(GetHttpsBinding(true, true), endpoint);
         }
 
         private ALLEVEXEmmService.IntegrationServiceSoapClient CreateEmmClient(IntegratorCredentials credentials)
         {
-            string tUrl = DTPEMMUrl;
-            var endpoint = new EndpointAddress(tUrl);
+            var endpoint = new EndpointAddress(DTPEMMUrl);
             return new ALLEVEXEmmService.IntegrationServiceSoapClient(GetHttpsBinding(true, true), endpoint);
         }
 
         private BelvaVel.IntegrationServiceSoapClient CreateEsmmClient(IntegratorCredentials credentials)
         {
-            string tUrl = DTPSMMUrl;
-            var endpoint = new EndpointAddress(tUrl);
+            var endpoint = new EndpointAddress(DTPSMMUrl);
             return new BelvaVel.IntegrationServiceSoapClient(GetHttpsBinding(true, true), endpoint);
         }
         /// <summary>
@@ -997,8 +991,8 @@ namespace Entegrator_Core.Integrators.ALLEVEX
         }
 
         /// <summary>
-        /// This renders locally from the e-archive UBL, with the same null-PDF behaviour as
-        /// GetInvoiceUBLToPDFAsync.
+        /// This renders locally from the e-archive UBL, as GetInvoiceUBLToPDFAsync does; a failed
+        /// render throws.
         /// </summary>
         public async Task<GetDocumentPDFResponse> GetEArchiveUBLToPDFAsync(GetDocumentPDFRequest request, CancellationToken ct = default)
         {
@@ -1165,27 +1159,27 @@ namespace Entegrator_Core.Integrators.ALLEVEX
 
                     if (response != null && response.Body.GetAvailableDespatchesWithDateResult.Despatches?.Any() == true && response.Body.GetAvailableDespatchesWithDateResult.ServiceResult == DalraBex.Result.Success)
                     {
-                        foreach (DalraBex.DespatchInfoResult inv in response.Body.GetAvailableDespatchesWithDateResult.Despatches)
+                        foreach (DalraBex.DespatchInfoResult despatch in response.Body.GetAvailableDespatchesWithDateResult.Despatches)
                         {
                             tumBelgeler.Add(new DocumentInfo
                             {
-                                ettn = Guid.Parse(inv.UUID),
-                                ebelge_senaryo_lk = StatusEnumHelper.GeneralInvoiceProfileIDMap(inv.Profileid),
-                                olusturma_tarihi = inv.Createdate.GetValueOrDefault(),
-                                cari_e_posta = request.belge_hareket == BelgeHareketLk.Gelen ? inv.SenderPostBoxName : inv.ReceiverPostBoxName,
-                                cari_unvan = request.belge_hareket == BelgeHareketLk.Gelen ? inv.Partyname : inv.Partyname,
-                                cari_vkn_tckn = request.belge_hareket == BelgeHareketLk.Gelen ? inv.Sendertaxid : inv.Receivertaxid,
-                                belge_seri_no = inv.DespatchId.Substring(0, 3),
-                                belge_no = Convert.ToInt64(inv.DespatchId.Substring(3)),
-                                belge_tarihi = inv.Issuedate,
-                                belge_durumu_lk = StatusEnumHelper.ALLEVEXDespatchStatusMap(inv.StatusCode.ToString()),
-                                belge_durumu = $"{inv.StatusCode}-{inv.StatusDescription}",
-                                doviz_cinsi_lk = Contracts.Enums.StatusEnumHelper.GeneralCurrencyMap(inv.DocumentCurreny),
-                                belge_dv_tutar = inv.DocumentCurreny != "TRY" ? Convert.ToDecimal(inv.TotalAmount, System.Globalization.CultureInfo.InvariantCulture) : null,
-                                belge_tl_tutar = inv.DocumentCurreny == "TRY" ? Convert.ToDecimal(inv.TotalAmount, System.Globalization.CultureInfo.InvariantCulture) : null,
+                                ettn = Guid.Parse(despatch.UUID),
+                                ebelge_senaryo_lk = StatusEnumHelper.GeneralInvoiceProfileIDMap(despatch.Profileid),
+                                olusturma_tarihi = despatch.Createdate.GetValueOrDefault(),
+                                cari_e_posta = request.belge_hareket == BelgeHareketLk.Gelen ? despatch.SenderPostBoxName : despatch.ReceiverPostBoxName,
+                                cari_unvan = request.belge_hareket == BelgeHareketLk.Gelen ? despatch.Partyname : despatch.Partyname,
+                                cari_vkn_tckn = request.belge_hareket == BelgeHareketLk.Gelen ? despatch.Sendertaxid : despatch.Receivertaxid,
+                                belge_seri_no = despatch.DespatchId.Substring(0, 3),
+                                belge_no = Convert.ToInt64(despatch.DespatchId.Substring(3)),
+                                belge_tarihi = despatch.Issuedate,
+                                belge_durumu_lk = StatusEnumHelper.ALLEVEXDespatchStatusMap(despatch.StatusCode.ToString()),
+                                belge_durumu = $"{despatch.StatusCode}-{despatch.StatusDescription}",
+                                doviz_cinsi_lk = Contracts.Enums.StatusEnumHelper.GeneralCurrencyMap(despatch.DocumentCurreny),
+                                belge_dv_tutar = despatch.DocumentCurreny != "TRY" ? Convert.ToDecimal(despatch.TotalAmount, System.Globalization.CultureInfo.InvariantCulture) : null,
+                                belge_tl_tutar = despatch.DocumentCurreny == "TRY" ? Convert.ToDecimal(despatch.TotalAmount, System.Globalization.CultureInfo.InvariantCulture) : null,
                                 belge_hareket_lk = request.belge_hareket,
                                 belge_turu_lk = BelgeTuruLk.EIrsaliye,
-                                ebelge_turu_lk = StatusEnumHelper.GeneralEDocumentTypeMap(inv.Despatchadvicetypecode),
+                                ebelge_turu_lk = StatusEnumHelper.GeneralEDocumentTypeMap(despatch.Despatchadvicetypecode),
                             });
                         }
                     }
@@ -1198,27 +1192,27 @@ namespace Entegrator_Core.Integrators.ALLEVEX
 
                     if (response != null && response.Body.GetAvaliableSentDespatchesByDateResult.Despatches?.Any() == true && response.Body.GetAvaliableSentDespatchesByDateResult.ServiceResult == DalraBex.Result.Success)
                     {
-                        foreach (DalraBex.DespatchInfoResult inv in response.Body.GetAvaliableSentDespatchesByDateResult.Despatches)
+                        foreach (DalraBex.DespatchInfoResult despatch in response.Body.GetAvaliableSentDespatchesByDateResult.Despatches)
                         {
                             tumBelgeler.Add(new DocumentInfo
                             {
-                                ettn = Guid.Parse(inv.UUID),
-                                ebelge_senaryo_lk = StatusEnumHelper.GeneralInvoiceProfileIDMap(inv.Profileid),
-                                olusturma_tarihi = inv.Createdate.GetValueOrDefault(),
-                                cari_e_posta = request.belge_hareket == BelgeHareketLk.Gelen ? inv.SenderPostBoxName : inv.ReceiverPostBoxName,
-                                cari_unvan = request.belge_hareket == BelgeHareketLk.Gelen ? inv.Partyname : inv.Partyname,
-                                cari_vkn_tckn = request.belge_hareket == BelgeHareketLk.Gelen ? inv.Sendertaxid : inv.Receivertaxid,
-                                belge_seri_no = inv.DespatchId.Substring(0, 3),
-                                belge_no = Convert.ToInt64(inv.DespatchId.Substring(3)),
-                                belge_tarihi = inv.Issuedate,
-                                belge_durumu_lk = StatusEnumHelper.ALLEVEXDespatchStatusMap(inv.StatusCode.ToString()),
-                                belge_durumu = $"{inv.StatusCode}-{inv.StatusDescription}",
-                                doviz_cinsi_lk = Contracts.Enums.StatusEnumHelper.GeneralCurrencyMap(inv.DocumentCurreny),
-                                belge_dv_tutar = inv.DocumentCurreny != "TRY" ? Convert.ToDecimal(inv.TotalAmount, System.Globalization.CultureInfo.InvariantCulture) : null,
-                                belge_tl_tutar = inv.DocumentCurreny == "TRY" ? Convert.ToDecimal(inv.TotalAmount, System.Globalization.CultureInfo.InvariantCulture) : null,
+                                ettn = Guid.Parse(despatch.UUID),
+                                ebelge_senaryo_lk = StatusEnumHelper.GeneralInvoiceProfileIDMap(despatch.Profileid),
+                                olusturma_tarihi = despatch.Createdate.GetValueOrDefault(),
+                                cari_e_posta = request.belge_hareket == BelgeHareketLk.Gelen ? despatch.SenderPostBoxName : despatch.ReceiverPostBoxName,
+                                cari_unvan = request.belge_hareket == BelgeHareketLk.Gelen ? despatch.Partyname : despatch.Partyname,
+                                cari_vkn_tckn = request.belge_hareket == BelgeHareketLk.Gelen ? despatch.Sendertaxid : despatch.Receivertaxid,
+                                belge_seri_no = despatch.DespatchId.Substring(0, 3),
+                                belge_no = Convert.ToInt64(despatch.DespatchId.Substring(3)),
+                                belge_tarihi = despatch.Issuedate,
+                                belge_durumu_lk = StatusEnumHelper.ALLEVEXDespatchStatusMap(despatch.StatusCode.ToString()),
+                                belge_durumu = $"{despatch.StatusCode}-{despatch.StatusDescription}",
+                                doviz_cinsi_lk = Contracts.Enums.StatusEnumHelper.GeneralCurrencyMap(despatch.DocumentCurreny),
+                                belge_dv_tutar = despatch.DocumentCurreny != "TRY" ? Convert.ToDecimal(despatch.TotalAmount, System.Globalization.CultureInfo.InvariantCulture) : null,
+                                belge_tl_tutar = despatch.DocumentCurreny == "TRY" ? Convert.ToDecimal(despatch.TotalAmount, System.Globalization.CultureInfo.InvariantCulture) : null,
                                 belge_hareket_lk = request.belge_hareket,
                                 belge_turu_lk = BelgeTuruLk.EIrsaliye,
-                                ebelge_turu_lk = StatusEnumHelper.GeneralEDocumentTypeMap(inv.Despatchadvicetypecode),
+                                ebelge_turu_lk = StatusEnumHelper.GeneralEDocumentTypeMap(despatch.Despatchadvicetypecode),
                             });
                         }
                     }
@@ -1407,8 +1401,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
         }
 
         /// <summary>
-        /// This renders locally from the despatch UBL. A failed render gives success with a null
-        /// PDF.
+        /// This renders locally from the despatch UBL. A failed render throws.
         /// </summary>
         public async Task<GetDocumentPDFResponse> GetDespatchUBLToPDFAsync(GetDocumentPDFRequest request, CancellationToken ct = default)
         {
@@ -1538,27 +1531,27 @@ namespace Entegrator_Core.Integrators.ALLEVEX
                 // throwing.
                 if (response != null && response.Body.GetReceiptWithDateResult.Receipts?.Any() == true && response.Body.GetReceiptWithDateResult.ServiceResult == ALLEVEXEmmService.Result.Success)
                 {
-                    foreach (ALLEVEXEmmService.ReceiptInfoResult inv in response.Body.GetReceiptWithDateResult.Receipts)
+                    foreach (ALLEVEXEmmService.ReceiptInfoResult receipt in response.Body.GetReceiptWithDateResult.Receipts)
                     {
                         tumBelgeler.Add(new DocumentInfo
                         {
-                            ettn = Guid.Parse(inv.UUID),
-                            ebelge_senaryo_lk = StatusEnumHelper.GeneralInvoiceProfileIDMap(inv.Profileid),
-                            olusturma_tarihi = inv.Createdate,
-                            cari_e_posta = inv.ReceiverPostBoxName,
+                            ettn = Guid.Parse(receipt.UUID),
+                            ebelge_senaryo_lk = StatusEnumHelper.GeneralInvoiceProfileIDMap(receipt.Profileid),
+                            olusturma_tarihi = receipt.Createdate,
+                            cari_e_posta = receipt.ReceiverPostBoxName,
                             cari_unvan = null,
-                            cari_vkn_tckn = inv.Receivertaxid,
-                            belge_seri_no = inv.ReceiptId.Substring(0, 3),
-                            belge_no = Convert.ToInt64(inv.ReceiptId.Substring(3)),
-                            belge_tarihi = inv.Issuedate,
-                            belge_durumu_lk = StatusEnumHelper.ALLEVEXEmmStatusMap(inv.StatusCode.ToString()),
-                            belge_durumu = $"{inv.StatusCode}-{inv.StatusDescription}",
-                            doviz_cinsi_lk = Contracts.Enums.StatusEnumHelper.GeneralCurrencyMap(inv.DocumentCurrency),
-                            belge_dv_tutar = inv.DocumentCurrency != "TRY" ? Convert.ToDecimal(inv.Payableamount, System.Globalization.CultureInfo.InvariantCulture) : null,
-                            belge_tl_tutar = inv.DocumentCurrency == "TRY" ? Convert.ToDecimal(inv.Payableamount, System.Globalization.CultureInfo.InvariantCulture) : null,
+                            cari_vkn_tckn = receipt.Receivertaxid,
+                            belge_seri_no = receipt.ReceiptId.Substring(0, 3),
+                            belge_no = Convert.ToInt64(receipt.ReceiptId.Substring(3)),
+                            belge_tarihi = receipt.Issuedate,
+                            belge_durumu_lk = StatusEnumHelper.ALLEVEXEmmStatusMap(receipt.StatusCode.ToString()),
+                            belge_durumu = $"{receipt.StatusCode}-{receipt.StatusDescription}",
+                            doviz_cinsi_lk = Contracts.Enums.StatusEnumHelper.GeneralCurrencyMap(receipt.DocumentCurrency),
+                            belge_dv_tutar = receipt.DocumentCurrency != "TRY" ? Convert.ToDecimal(receipt.Payableamount, System.Globalization.CultureInfo.InvariantCulture) : null,
+                            belge_tl_tutar = receipt.DocumentCurrency == "TRY" ? Convert.ToDecimal(receipt.Payableamount, System.Globalization.CultureInfo.InvariantCulture) : null,
                             belge_hareket_lk = request.belge_hareket,
                             belge_turu_lk = BelgeTuruLk.EMustahsilMakbuzu,
-                            ebelge_turu_lk = StatusEnumHelper.GeneralEDocumentTypeMap(inv.CreditNoteTypeCode),
+                            ebelge_turu_lk = StatusEnumHelper.GeneralEDocumentTypeMap(receipt.CreditNoteTypeCode),
                         });
                     }
                 }
@@ -1675,8 +1668,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
         }
 
         /// <summary>
-        /// This renders locally from the receipt UBL. A failed render gives success with a null
-        /// PDF.
+        /// This renders locally from the receipt UBL. A failed render throws.
         /// </summary>
         public async Task<GetDocumentPDFResponse> GetEMmUBLToPDFAsync(GetDocumentPDFRequest request, CancellationToken ct = default)
         {
@@ -1777,27 +1769,27 @@ namespace Entegrator_Core.Integrators.ALLEVEX
 
                 if (response != null && response.Body.GetSeVoucherWithDateResult.SeVouchers?.Any() == true && response.Body.GetSeVoucherWithDateResult.ServiceResult == BelvaVel.Result.Success)
                 {
-                    foreach (BelvaVel.SeVoucherInfoResult inv in response.Body.GetSeVoucherWithDateResult.SeVouchers)
+                    foreach (BelvaVel.SeVoucherInfoResult voucher in response.Body.GetSeVoucherWithDateResult.SeVouchers)
                     {
                         tumBelgeler.Add(new DocumentInfo
                         {
-                            ettn = Guid.Parse(inv.UUID),
-                            ebelge_senaryo_lk = StatusEnumHelper.GeneralInvoiceProfileIDMap(inv.Profileid),
-                            olusturma_tarihi = Convert.ToDateTime(inv.Createdate),
-                            cari_e_posta = inv.ReceiverPostBoxName,
+                            ettn = Guid.Parse(voucher.UUID),
+                            ebelge_senaryo_lk = StatusEnumHelper.GeneralInvoiceProfileIDMap(voucher.Profileid),
+                            olusturma_tarihi = Convert.ToDateTime(voucher.Createdate),
+                            cari_e_posta = voucher.ReceiverPostBoxName,
                             cari_unvan = null,
-                            cari_vkn_tckn = inv.Receivertaxid,
-                            belge_seri_no = inv.SeVoucherId.Substring(0, 3),
-                            belge_no = Convert.ToInt64(inv.SeVoucherId.Substring(3)),
-                            belge_tarihi = Convert.ToDateTime(inv.Issuedate),
-                            belge_durumu_lk = StatusEnumHelper.DTPESmmStatusMap(inv.StatusCode.ToString()),
-                            belge_durumu = $"{inv.StatusCode}-{inv.StatusDescription}",
-                            doviz_cinsi_lk = Contracts.Enums.StatusEnumHelper.GeneralCurrencyMap(inv.DocumentCurrency),
-                            belge_dv_tutar = inv.DocumentCurrency != "TRY" ? Convert.ToDecimal(inv.NetFreeAmount, System.Globalization.CultureInfo.InvariantCulture) : null,
-                            belge_tl_tutar = inv.DocumentCurrency == "TRY" ? Convert.ToDecimal(inv.NetFreeAmount, System.Globalization.CultureInfo.InvariantCulture) : null,
+                            cari_vkn_tckn = voucher.Receivertaxid,
+                            belge_seri_no = voucher.SeVoucherId.Substring(0, 3),
+                            belge_no = Convert.ToInt64(voucher.SeVoucherId.Substring(3)),
+                            belge_tarihi = Convert.ToDateTime(voucher.Issuedate),
+                            belge_durumu_lk = StatusEnumHelper.DTPESmmStatusMap(voucher.StatusCode.ToString()),
+                            belge_durumu = $"{voucher.StatusCode}-{voucher.StatusDescription}",
+                            doviz_cinsi_lk = Contracts.Enums.StatusEnumHelper.GeneralCurrencyMap(voucher.DocumentCurrency),
+                            belge_dv_tutar = voucher.DocumentCurrency != "TRY" ? Convert.ToDecimal(voucher.NetFreeAmount, System.Globalization.CultureInfo.InvariantCulture) : null,
+                            belge_tl_tutar = voucher.DocumentCurrency == "TRY" ? Convert.ToDecimal(voucher.NetFreeAmount, System.Globalization.CultureInfo.InvariantCulture) : null,
                             belge_hareket_lk = request.belge_hareket,
                             belge_turu_lk = BelgeTuruLk.ESerbestMeslekMakbuzu,
-                            ebelge_turu_lk = StatusEnumHelper.GeneralEDocumentTypeMap(inv.CreditNoteTypeCode),
+                            ebelge_turu_lk = StatusEnumHelper.GeneralEDocumentTypeMap(voucher.CreditNoteTypeCode),
                         });
                     }
                 }

@@ -23,12 +23,12 @@ namespace Entegrator_Core.Integrators.NIL
     /// </summary>
     public class NilIntegratorService : IntegratorServiceBase, IInvoiceIntegrator, IEArchiveIntegrator, IEDespatchIntegrator
     {
+        private readonly DocumentParserService _documentParserService;
         /// <summary>
         /// Series names known to exist at the provider, shared by every send on this instance.
         /// GetSeriesList appends what it finds and CreateSeriesList appends what it creates, so an
         /// entry is keyed by both series name and document type.
         /// </summary>
-        private readonly DocumentParserService _documentParserService;
         private readonly List<NilGeneralSeriesList> _nilGeneralSeriesList;
         /// <summary>
         /// <see cref="DocumentParserService"/> kullanan yapıcı.
@@ -314,7 +314,7 @@ namespace Entegrator_Core.Integrators.NIL
             // uploaded as a multipart file named after the document number.
             var r = new RestRequest("/einvoice/Send/Xml", Method.Post)
                 .AddQueryParameter("Alias", request.alici_alias)
-                .AddFile("file", request.belge, (request.belge_no + ".xml"), (ContentType)"application/xml");
+                .AddFile("file", request.belge, (request.belge_no + ".xml"), "application/xml");
             var (data, err) = await ExecuteAsync<NilSendInvoiceResponse>(request, r, ct).ConfigureAwait(false);
             if (err is not null) return new SendDocumentResponse { success = false, mesaj = err };
             if (data is null) return new SendDocumentResponse { success = false, mesaj = "Belge gönderim cevabı alınamadı." };
@@ -409,9 +409,9 @@ namespace Entegrator_Core.Integrators.NIL
             if (data is null) return new GetDocumentPDFResponse { success = false, mesaj = "Belge UBL'i bulunamadı." };
             // Builds the PDF locally from the UBL's embedded stylesheet instead of asking the
             // provider. ConvertUBLtoPdf throws on failure, so success always carries a PDF.
-            var resp = await ConvertUBLtoPdf(Encoding.UTF8.GetBytes(data), ct).ConfigureAwait(false);
+            var pdfBytes = await ConvertUBLtoPdf(Encoding.UTF8.GetBytes(data), ct).ConfigureAwait(false);
 
-            return new GetDocumentPDFResponse { success = true, mesaj = "Belge UBL'i alındı.", uuid = request.uuid, belge_pdf = resp };
+            return new GetDocumentPDFResponse { success = true, mesaj = "Belge UBL'i alındı.", uuid = request.uuid, belge_pdf = pdfBytes };
         }
 
         /// <inheritdoc/>
@@ -549,7 +549,7 @@ namespace Entegrator_Core.Integrators.NIL
             // The upload carries the file only. The body declares no receiver alias.
             var r = new RestRequest("/earchive/Send/Xml", Method.Post)
                 .AddUrlSegment("pk", request.alici_alias)
-                .AddFile("file", request.belge, (request.belge_no + ".xml"), (ContentType)"application/xml");
+                .AddFile("file", request.belge, (request.belge_no + ".xml"), "application/xml");
             var (data, err) = await ExecuteAsync<NilSendInvoiceResponse>(request, r, ct).ConfigureAwait(false);
             if (err is not null) return new SendDocumentResponse { success = false, mesaj = err };
             if (data is null) return new SendDocumentResponse { success = false, mesaj = "Belge gönderim cevabı alınamadı." };
@@ -605,8 +605,8 @@ namespace Entegrator_Core.Integrators.NIL
             if (data is null) return new GetDocumentPDFResponse { success = false, mesaj = "Belge UBL'i bulunamadı." };
 
             // A failed conversion throws, so no success response goes out without a PDF.
-            var resp = await ConvertUBLtoPdf(Encoding.UTF8.GetBytes(data), ct).ConfigureAwait(false);
-            return new GetDocumentPDFResponse { success = true, mesaj = "Belge UBL'i alındı.", uuid = request.uuid, belge_pdf = resp };
+            var pdfBytes = await ConvertUBLtoPdf(Encoding.UTF8.GetBytes(data), ct).ConfigureAwait(false);
+            return new GetDocumentPDFResponse { success = true, mesaj = "Belge UBL'i alındı.", uuid = request.uuid, belge_pdf = pdfBytes };
         }
 
         #endregion
@@ -812,7 +812,7 @@ namespace Entegrator_Core.Integrators.NIL
             // The alias goes in the query string as the Alias parameter, as for e-invoices.
             var r = new RestRequest("/edespatch/Send/Xml", Method.Post)
                 .AddQueryParameter("Alias", request.alici_alias)
-                .AddFile("file", request.belge, (request.belge_no + ".xml"), (ContentType)"application/xml");
+                .AddFile("file", request.belge, (request.belge_no + ".xml"), "application/xml");
             var (data, err) = await ExecuteAsync<NilSendInvoiceResponse>(request, r, ct).ConfigureAwait(false);
             if (err is not null) return new SendDocumentResponse { success = false, mesaj = err };
             if (data is null) return new SendDocumentResponse { success = false, mesaj = "Belge gönderim cevabı alınamadı." };
@@ -900,9 +900,9 @@ namespace Entegrator_Core.Integrators.NIL
             if (err is not null) return new GetDocumentPDFResponse { success = false, mesaj = err };
             if (data is null) return new GetDocumentPDFResponse { success = false, mesaj = "Belge UBL'i bulunamadı." };
             // A conversion failure throws instead of reporting success without a PDF.
-            var resp = await ConvertUBLtoPdf(Encoding.UTF8.GetBytes(data), ct).ConfigureAwait(false);
+            var pdfBytes = await ConvertUBLtoPdf(Encoding.UTF8.GetBytes(data), ct).ConfigureAwait(false);
 
-            return new GetDocumentPDFResponse { success = true, mesaj = "Belge UBL'i alındı.", uuid = request.uuid, belge_pdf = resp };
+            return new GetDocumentPDFResponse { success = true, mesaj = "Belge UBL'i alındı.", uuid = request.uuid, belge_pdf = pdfBytes };
         }
 
         /// <inheritdoc/>

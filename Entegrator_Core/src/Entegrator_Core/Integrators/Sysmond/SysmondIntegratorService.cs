@@ -29,25 +29,25 @@ namespace Entegrator_Core.Integrators.Sysmond
         /// </summary>
         private static readonly TimeSpan SysmondSessionSuresi = TimeSpan.FromMinutes(10);
 
-        private readonly DocumentParserService rs;
-        private readonly IntegratorSessionStore rt;
-        private readonly IHttpClientFactory ru;
+        private readonly DocumentParserService _documentParserService;
+        private readonly IntegratorSessionStore _sessionStore;
+        private readonly IHttpClientFactory _httpClientFactory;
 
         public SysmondIntegratorService(ILogger<SysmondIntegratorService> logger,
             DocumentParserService documentParserService,
             IntegratorSessionStore sessionStore,
             IHttpClientFactory httpClientFactory) : base(logger)
         {
-            rs = documentParserService;
-            rt = sessionStore;
-            ru = httpClientFactory;
+            _documentParserService = documentParserService;
+            _sessionStore = sessionStore;
+            _httpClientFactory = httpClientFactory;
         }
 
         public override EntegreKurumuLk IntegratorType => EntegreKurumuLk.Sysmond;
 
         private RestClient CreateClient()
         {
-            return new RestClient(ru.CreateClient("Sysmond"));
+            return new RestClient(_httpClientFactory.CreateClient("Sysmond"));
         }
 
         /// <summary>
@@ -99,7 +99,7 @@ namespace Entegrator_Core.Integrators.Sysmond
         /// there is none, and sends the request with a Bearer header. It retries exactly once after
         /// a 401.
         /// </summary>
-        private async Task<RestResponse<T>> CreateRequestAsync<T>(IntegratorCredentials c, RestRequest req, CancellationToken ct)
+        private async Task<RestResponse<T>> ExecuteWithTokenAsync<T>(IntegratorCredentials c, RestRequest req, CancellationToken ct)
         {
             var key = GetSessionKey(c);
             var client = CreateClient();
@@ -107,7 +107,7 @@ namespace Entegrator_Core.Integrators.Sysmond
             // The factory delegate runs only when the key has no live entry. Concurrent callers
             // with the same credentials therefore go through the store rather than each logging
             // in.
-            var token = await rt.GetOrCreateAsync(key, SysmondSessionSuresi, t => LoginAsync(c, t), ct).ConfigureAwait(false);
+            var token = await _sessionStore.GetOrCreateAsync(key, SysmondSessionSuresi, t => LoginAsync(c, t), ct).ConfigureAwait(false);
 
             req.AddOrUpdateHeader("Authorization", "Bearer " + token);
 
@@ -121,9 +121,9 @@ namespace Entegrator_Core.Integrators.Sysmond
                 Logger.LogInformation("Sysmond token geçersiz, yeniden login yapılıyor.");
                 // The entry has to be invalidated before GetOrCreateAsync is called again.
                 // Otherwise the store would hand back the same rejected token.
-                rt.Invalidate(key);
+                _sessionStore.Invalidate(key);
 
-                token = await rt.GetOrCreateAsync(key, SysmondSessionSuresi, t => LoginAsync(c, t), ct).ConfigureAwait(false);
+                token = await _sessionStore.GetOrCreateAsync(key, SysmondSessionSuresi, t => LoginAsync(c, t), ct).ConfigureAwait(false);
 
                 // The same request object is sent again, so the header is replaced rather than
                 // added a second time. A second 401 is not retried and is returned unchanged.
@@ -175,7 +175,7 @@ namespace Entegrator_Core.Integrators.Sysmond
 
             var ilkTarih = request.baslangic_tarihi;
 
-            var belgeTuru = request.belge_hareket == BelgeHareketLk.Gelen
+            var belgeUrl = request.belge_hareket == BelgeHareketLk.Gelen
                                 ? "/IntegrationGelenFatura/GetInboxInvoiceFilter"
                                 : "/IntegrationGidenFatura/GetOutboxInvoiceFilter";
 
@@ -187,7 +187,7 @@ namespace Entegrator_Core.Integrators.Sysmond
                                           ? request.bitis_tarihi
                                           : ilkTarih.AddDays(30);
 
-                var rq = new RestRequest(belgeTuru, Method.Post)
+                var rq = new RestRequest(belgeUrl, Method.Post)
                     .AddJsonBody(new
                 {
                     BaslangicTarihi = ilkTarih.ToString("yyyy-MM-dd HH:mm:ss"),
@@ -197,7 +197,7 @@ namespace Entegrator_Core.Integrators.Sysmond
                                                   : request.sifre_bilgileri.vkn
                 });
 
-                var resp = await CreateRequestAsync<SysmondInvoiceListResponseModel>(
+                var resp = await ExecuteWithTokenAsync<SysmondInvoiceListResponseModel>(
                     request.sifre_bilgileri, rq, ct).ConfigureAwait(false);
 
                 // A window whose call fails fails the whole list, so no partial list is reported
@@ -210,31 +210,31 @@ namespace Entegrator_Core.Integrators.Sysmond
                 {
                     if (resp.Data?.Data?.Count > 0)
                     {
-                        foreach (var isa in resp.Data.Data)
+                        foreach (var invoice in resp.Data.Data)
                         {
                             tumBelgeler.Add(new DocumentInfo
                             {
-                                ettn = Guid.Parse(isa.Ettn),
-                                ebelge_senaryo_lk = StatusEnumHelper.GeneralInvoiceProfileIDMap(isa.Profile),
-                                olusturma_tarihi = isa.CreateDate.GetValueOrDefault(),
-                                cari_e_posta = request.belge_hareket == BelgeHareketLk.Gelen ? isa.SenderGbAlias
+                                ettn = Guid.Parse(invoice.Ettn),
+                                ebelge_senaryo_lk = StatusEnumHelper.GeneralInvoiceProfileIDMap(invoice.Profile),
+                                olusturma_tarihi = invoice.CreateDate.GetValueOrDefault(),
+                                cari_e_posta = request.belge_hareket == BelgeHareketLk.Gelen ? invoice.SenderGbAlias
                                                                                                  : request.sifre_bilgileri.ws_eposta,
-                                cari_unvan = request.belge_hareket == BelgeHareketLk.Gelen ? isa.AccountName
-                                                                                                 : isa.AccountName,
-                                cari_vkn_tckn = request.belge_hareket == BelgeHareketLk.Gelen ? isa.Identifier
-                                                                                                 : isa.Identifier,
-                                belge_seri_no = isa.DocNo.Substring(0, 3),
-                                belge_no = Convert.ToInt64(isa.DocNo[3..]),
-                                belge_tarihi = isa.DocDate.GetValueOrDefault(),
-                                belge_durumu_lk = StatusEnumHelper.SysmondStatusMap(isa.DocStatus),
-                                belge_durumu = isa.DocStatus,
-                                doviz_cinsi_lk = StatusEnumHelper.GeneralCurrencyMap(isa.CurrencyCode),
-                                doviz_kuru = isa.CurrencyRate,
-                                belge_dv_tutar = isa.CurrencyCode != "TRY" ? isa.PayableAmount : null,
-                                belge_tl_tutar = isa.CurrencyCode == "TRY" ? isa.PayableAmount : null,
+                                cari_unvan = request.belge_hareket == BelgeHareketLk.Gelen ? invoice.AccountName
+                                                                                                 : invoice.AccountName,
+                                cari_vkn_tckn = request.belge_hareket == BelgeHareketLk.Gelen ? invoice.Identifier
+                                                                                                 : invoice.Identifier,
+                                belge_seri_no = invoice.DocNo.Substring(0, 3),
+                                belge_no = Convert.ToInt64(invoice.DocNo[3..]),
+                                belge_tarihi = invoice.DocDate.GetValueOrDefault(),
+                                belge_durumu_lk = StatusEnumHelper.SysmondStatusMap(invoice.DocStatus),
+                                belge_durumu = invoice.DocStatus,
+                                doviz_cinsi_lk = StatusEnumHelper.GeneralCurrencyMap(invoice.CurrencyCode),
+                                doviz_kuru = invoice.CurrencyRate,
+                                belge_dv_tutar = invoice.CurrencyCode != "TRY" ? invoice.PayableAmount : null,
+                                belge_tl_tutar = invoice.CurrencyCode == "TRY" ? invoice.PayableAmount : null,
                                 belge_hareket_lk = request.belge_hareket,
                                 belge_turu_lk = BelgeTuruLk.Tanimsiz,
-                                ebelge_turu_lk = StatusEnumHelper.GeneralEDocumentTypeMap(isa.InvoiceType),
+                                ebelge_turu_lk = StatusEnumHelper.GeneralEDocumentTypeMap(invoice.InvoiceType),
                             });
                         }
                     }
@@ -284,7 +284,7 @@ namespace Entegrator_Core.Integrators.Sysmond
                                                        : request.sifre_bilgileri.vkn
                     });
 
-                var resp = await CreateRequestAsync<SysmondDocumentStatusResponseModel>(request.sifre_bilgileri,
+                var resp = await ExecuteWithTokenAsync<SysmondDocumentStatusResponseModel>(request.sifre_bilgileri,
                     rq, ct).ConfigureAwait(false);
 
                 // Success requires both a successful HTTP call and at least one status entry.
@@ -335,7 +335,7 @@ namespace Entegrator_Core.Integrators.Sysmond
                                    : request.sifre_bilgileri.vkn
                     });
             
-            var resp = await CreateRequestAsync<SysmondGetDocumentDataResponseModel>(request.sifre_bilgileri,
+            var resp = await ExecuteWithTokenAsync<SysmondGetDocumentDataResponseModel>(request.sifre_bilgileri,
                 rq, ct).ConfigureAwait(false);
 
             // Success is decided only by whether a deserialized body is present, not by
@@ -379,7 +379,7 @@ namespace Entegrator_Core.Integrators.Sysmond
                                    : request.sifre_bilgileri.vkn
                     });
 
-            var resp = await CreateRequestAsync<SysmondGetDocumentDataResponseModel>(request.sifre_bilgileri,
+            var resp = await ExecuteWithTokenAsync<SysmondGetDocumentDataResponseModel>(request.sifre_bilgileri,
                 rq, ct).ConfigureAwait(false);
 
             if (resp is not null && resp.Data is not null)
@@ -475,7 +475,7 @@ namespace Entegrator_Core.Integrators.Sysmond
 
             var ilkTarih = request.baslangic_tarihi;
 
-            var belgeTuru = request.belge_hareket == BelgeHareketLk.Gelen
+            var belgeUrl = request.belge_hareket == BelgeHareketLk.Gelen
                                 ? "/IntegrationGelenIrsaliye/GetInboxDespatchAdviceFilter"
                                 : "/IntegrationGidenIrsaliye/GetOutboxDespatchAdviceFilter";
 
@@ -485,7 +485,7 @@ namespace Entegrator_Core.Integrators.Sysmond
                                           ? request.bitis_tarihi
                                           : ilkTarih.AddDays(30);
 
-                var rq = new RestRequest(belgeTuru, Method.Post)
+                var rq = new RestRequest(belgeUrl, Method.Post)
                     .AddJsonBody(new
                     {
                         BaslangicTarihi = ilkTarih.ToString("yyyy-MM-dd HH:mm:ss"),
@@ -495,7 +495,7 @@ namespace Entegrator_Core.Integrators.Sysmond
                                                        : request.sifre_bilgileri.vkn
                     });
 
-                var resp = await CreateRequestAsync<SysmondDespatchListResponseModel>(request.sifre_bilgileri, rq, ct).ConfigureAwait(false);
+                var resp = await ExecuteWithTokenAsync<SysmondDespatchListResponseModel>(request.sifre_bilgileri, rq, ct).ConfigureAwait(false);
 
                 if (!resp.IsSuccessful)
                 {
@@ -505,27 +505,27 @@ namespace Entegrator_Core.Integrators.Sysmond
                 {
                     if (resp.Data?.Data?.Count > 0)
                     {
-                        foreach (var isa in resp.Data.Data)
+                        foreach (var despatch in resp.Data.Data)
                         {
                             tumBelgeler.Add(new DocumentInfo
                             {
-                                ettn = Guid.Parse(isa.Ettn),
-                                ebelge_senaryo_lk = StatusEnumHelper.GeneralInvoiceProfileIDMap(isa.Profile),
-                                olusturma_tarihi = isa.CreateDate.GetValueOrDefault(),
+                                ettn = Guid.Parse(despatch.Ettn),
+                                ebelge_senaryo_lk = StatusEnumHelper.GeneralInvoiceProfileIDMap(despatch.Profile),
+                                olusturma_tarihi = despatch.CreateDate.GetValueOrDefault(),
                                 cari_e_posta = request.belge_hareket == BelgeHareketLk.Gelen ?
-                                                                         isa.SenderGbAlias : request.sifre_bilgileri.ws_eposta,
+                                                                         despatch.SenderGbAlias : request.sifre_bilgileri.ws_eposta,
                                 cari_unvan = request.belge_hareket == BelgeHareketLk.Gelen ?
-                                                                        isa.AccountName : isa.AccountName,
+                                                                        despatch.AccountName : despatch.AccountName,
                                 cari_vkn_tckn = request.belge_hareket == BelgeHareketLk.Gelen ?
-                                                                        isa.Identifier : isa.Identifier,
-                                belge_seri_no = isa.DocNo.Substring(0, 3),
-                                belge_no = Convert.ToInt64(isa.DocNo[3..]),
-                                belge_tarihi = isa.DocDate.GetValueOrDefault(),
-                                belge_durumu_lk = StatusEnumHelper.SysmondStatusMap(isa.DocStatus),
-                                belge_durumu = isa.DocStatus,
+                                                                        despatch.Identifier : despatch.Identifier,
+                                belge_seri_no = despatch.DocNo.Substring(0, 3),
+                                belge_no = Convert.ToInt64(despatch.DocNo[3..]),
+                                belge_tarihi = despatch.DocDate.GetValueOrDefault(),
+                                belge_durumu_lk = StatusEnumHelper.SysmondStatusMap(despatch.DocStatus),
+                                belge_durumu = despatch.DocStatus,
                                 belge_hareket_lk = request.belge_hareket,
                                 belge_turu_lk = BelgeTuruLk.EIrsaliye,
-                                ebelge_turu_lk = StatusEnumHelper.GeneralEDocumentTypeMap(isa.DespatchType),
+                                ebelge_turu_lk = StatusEnumHelper.GeneralEDocumentTypeMap(despatch.DespatchType),
                             });
                         }
                     }
@@ -570,7 +570,7 @@ namespace Entegrator_Core.Integrators.Sysmond
                                                        : request.sifre_bilgileri.vkn
                     });
 
-                var resp = await CreateRequestAsync<SysmondDocumentStatusResponseModel>(request.sifre_bilgileri, rq, ct).ConfigureAwait(false);
+                var resp = await ExecuteWithTokenAsync<SysmondDocumentStatusResponseModel>(request.sifre_bilgileri, rq, ct).ConfigureAwait(false);
 
                 if (resp.IsSuccessful && resp.Data?.Data?.FirstOrDefault() is not null)
                 {
@@ -614,7 +614,7 @@ namespace Entegrator_Core.Integrators.Sysmond
                                    : request.sifre_bilgileri.vkn
                     });
 
-            var resp = await CreateRequestAsync<SysmondGetDocumentDataResponseModel>(request.sifre_bilgileri, rq, ct).ConfigureAwait(false);
+            var resp = await ExecuteWithTokenAsync<SysmondGetDocumentDataResponseModel>(request.sifre_bilgileri, rq, ct).ConfigureAwait(false);
 
             if (resp is not null && resp.Data is not null)
             {
@@ -654,7 +654,7 @@ namespace Entegrator_Core.Integrators.Sysmond
                         : request.sifre_bilgileri.vkn
                 });
 
-            var resp = await CreateRequestAsync<SysmondGetDocumentDataResponseModel>(request.sifre_bilgileri, rq, ct).ConfigureAwait(false);
+            var resp = await ExecuteWithTokenAsync<SysmondGetDocumentDataResponseModel>(request.sifre_bilgileri, rq, ct).ConfigureAwait(false);
 
             // A response object that has no body stops the call here, before any parsing is
             // attempted.
@@ -665,7 +665,7 @@ namespace Entegrator_Core.Integrators.Sysmond
 
             try
             {
-                var belge = await rs.ReadFieldsFromXmlAsync(resp?.Data?.Data, request.belge_hareket ?? BelgeHareketLk.Giden).ConfigureAwait(false);
+                var belge = await _documentParserService.ReadFieldsFromXmlAsync(resp?.Data?.Data, request.belge_hareket ?? BelgeHareketLk.Giden).ConfigureAwait(false);
 
                 return new GetDocumentUBLWithDataResponse
                 {
@@ -696,7 +696,7 @@ namespace Entegrator_Core.Integrators.Sysmond
                                    : request.sifre_bilgileri.vkn
                     });
 
-            var resp = await CreateRequestAsync<SysmondGetDocumentDataResponseModel>(request.sifre_bilgileri, rq, ct).ConfigureAwait(false);
+            var resp = await ExecuteWithTokenAsync<SysmondGetDocumentDataResponseModel>(request.sifre_bilgileri, rq, ct).ConfigureAwait(false);
 
             if (resp is not null && resp.Data is not null)
             {
@@ -736,7 +736,7 @@ namespace Entegrator_Core.Integrators.Sysmond
                         : request.sifre_bilgileri.vkn
                 });
 
-            var resp = await CreateRequestAsync<SysmondGetDocumentDataResponseModel>(request.sifre_bilgileri, rq, ct).ConfigureAwait(false);
+            var resp = await ExecuteWithTokenAsync<SysmondGetDocumentDataResponseModel>(request.sifre_bilgileri, rq, ct).ConfigureAwait(false);
 
             if (resp is not null && resp.Data is null)
             {
@@ -772,16 +772,15 @@ namespace Entegrator_Core.Integrators.Sysmond
         {
             try
             {
-                var xslt = rs.ExtractEmbeddedXslt(ublBytes);
+                var xslt = _documentParserService.ExtractEmbeddedXslt(ublBytes);
 
-                string html = rs.TransformToHtml(ublBytes, xslt);
+                string html = _documentParserService.TransformToHtml(ublBytes, xslt);
 
                 // The HTML is encoded as UTF-8 before conversion, so Turkish characters in the
                 // rendered text keep their encoding.
                 byte[] htmlBytes = Encoding.UTF8.GetBytes(html);
 
-                var pdf = await rs.ConvertHtmlToPdfAsync(htmlBytes, ct).ConfigureAwait(false);
-                return pdf;
+                return await _documentParserService.ConvertHtmlToPdfAsync(htmlBytes, ct).ConfigureAwait(false);
             }
             catch (Exception ex)
             {
