@@ -481,7 +481,7 @@ namespace Entegrator_Core.Services
                     ? (person ?? string.Empty)
                     : cari_unvan,
                 belge_turu_lk = (BelgeTuruLk)(result.Fields.TryGetValue("ProfileID", out string? typeVal)
-                    ? (int)StatusEnumHelper.GeneraDocumentTypeMap(typeVal)
+                    ? (int)StatusEnumHelper.GeneralDocumentTypeMap(typeVal)
                     : 9999),
                 doviz_kuru = doviz_kuru ?? (decimal?)null,
                 belge_hareket_lk = belgeHareket,

@@ -258,7 +258,7 @@ namespace Entegrator_Core.Contracts.Enums
             };
         }
 
-        public static DovizCinsiLk EDMCurrenyMapSMM(EDMSmmService.CurrencyCodeContentType value)
+        public static DovizCinsiLk EDMCurrencyMapSMM(EDMSmmService.CurrencyCodeContentType value)
         {
             // Same mapping as the invoice-service currency map, but over the SMM service's own
             // generated enum type. The two enum types are distinct, so the map cannot be shared
@@ -304,7 +304,7 @@ namespace Entegrator_Core.Contracts.Enums
             };
         }
 
-        public static DovizCinsiLk EDMCurrenyMapEMM(EDMEmmService.CurrencyCodeContentType value)
+        public static DovizCinsiLk EDMCurrencyMapEMM(EDMEmmService.CurrencyCodeContentType value)
         {
             // Same mapping again for the EMM service's enum. Unmapped values also default to
             // Turkish lira here.
@@ -650,7 +650,7 @@ namespace Entegrator_Core.Contracts.Enums
         /// Only three profiles resolve to a document type here. Every other scenario the profile
         /// map accepts, such as export or despatch profiles, yields Tanimsiz from this method.
         /// </summary>
-        public static BelgeTuruLk GeneraDocumentTypeMap(string value)
+        public static BelgeTuruLk GeneralDocumentTypeMap(string value)
         {
             return value switch
             {

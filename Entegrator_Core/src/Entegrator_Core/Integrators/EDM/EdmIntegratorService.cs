@@ -1731,7 +1731,7 @@ namespace Entegrator_Core.Integrators.EDM
                             cari_e_posta = gelen ? header.FROM : header.TO,
                             belge_seri_no = !string.IsNullOrEmpty(smm.ID) && smm.ID.Length >= 3 ? smm.ID.Substring(0, 3) : null,
                             belge_no = string.IsNullOrEmpty(smm.ID) || smm.ID.Length <= 3 ? null : Convert.ToInt64(smm.ID.Substring(3)),
-                            doviz_cinsi_lk = StatusEnumHelper.EDMCurrenyMapSMM(header.TOTAL_NET_REVENUE.currencyID),
+                            doviz_cinsi_lk = StatusEnumHelper.EDMCurrencyMapSMM(header.TOTAL_NET_REVENUE.currencyID),
                             belge_dv_tutar = header.TOTAL_NET_REVENUE.currencyID == EDMSmmService.CurrencyCodeContentType.TRY ? null : header.TOTAL_NET_REVENUE.Value,
                             belge_tl_tutar = header.TOTAL_NET_REVENUE.currencyID != EDMSmmService.CurrencyCodeContentType.TRY ? null : header.TOTAL_NET_REVENUE.Value,
                             belge_durumu = header.STATUS,
@@ -1969,7 +1969,7 @@ namespace Entegrator_Core.Integrators.EDM
                             belge_durumu_lk = StatusEnumHelper.EDMEmmStatusMap(header.STATUS),
                             belge_durumu = header.STATUS,
                             belge_turu_lk = BelgeTuruLk.EMustahsilMakbuzu,
-                            doviz_cinsi_lk = StatusEnumHelper.EDMCurrenyMapEMM(header.PAYABLE_AMOUNT.currencyID),
+                            doviz_cinsi_lk = StatusEnumHelper.EDMCurrencyMapEMM(header.PAYABLE_AMOUNT.currencyID),
                             belge_dv_tutar = header.PAYABLE_AMOUNT.currencyID == EDMEmmService.CurrencyCodeContentType.TRY ? null : header.PAYABLE_AMOUNT.Value,
                             belge_tl_tutar = header.PAYABLE_AMOUNT.currencyID != EDMEmmService.CurrencyCodeContentType.TRY ? null : header.PAYABLE_AMOUNT.Value
                         });

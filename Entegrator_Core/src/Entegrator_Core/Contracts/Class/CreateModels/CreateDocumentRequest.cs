@@ -247,7 +247,7 @@ namespace Entegrator_Core.Contracts.Class.CreateModels
         public Odemeler? odeme { get; set; }
         public object? okc { get; set; }
         public List<tasiyicilar>? tasiyici { get; set; }
-        public List<tasaiyici_soforler>? tasiyici_soforleri { get; set; }
+        public List<tasiyici_soforler>? tasiyici_soforleri { get; set; }
     }
 
     /// <summary>
@@ -263,7 +263,7 @@ namespace Entegrator_Core.Contracts.Class.CreateModels
     /// <summary>
     /// Both Guids default to Guid.Empty when absent.
     /// </summary>
-    public class tasaiyici_soforler
+    public class tasiyici_soforler
     {
         public Guid uid { get; set; }
         public Guid kisi_uid { get; set; }
