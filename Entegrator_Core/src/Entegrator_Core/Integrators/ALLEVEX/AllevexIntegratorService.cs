@@ -39,10 +39,10 @@ namespace Entegrator_Core.Integrators.ALLEVEX
         private string _emmTicket;//emm
         private string _esmmTicket;//esmm
 
-        private BelsaBex.IntegrationServiceSoapClient _client;//fatura  
-        private DalraBex.IntegrationServiceSoapClient _despatchClient;// irsaliye
+        private ALLEVEXFaturaService.IntegrationServiceSoapClient _client;//fatura  
+        private ALLEVEXIrsaliyeService.IntegrationServiceSoapClient _despatchClient;// irsaliye
         private ALLEVEXEmmService.IntegrationServiceSoapClient _emmClient;// emm
-        private BelvaVel.IntegrationServiceSoapClient _esmmClient;// esmm
+        private ALLEVEXSmmService.IntegrationServiceSoapClient _esmmClient;// esmm
 
         #region ticket
         /// <summary>
@@ -85,15 +85,15 @@ namespace Entegrator_Core.Integrators.ALLEVEX
         /// The credentials are not used when building the client. The endpoint is always the fixed
         /// non-TEST invoice URL, and the same holds for the other three client factories.
         /// </summary>
-        private BelsaBex.IntegrationServiceSoapClient CreateClient(IntegratorCredentials credentials)
+        private ALLEVEXFaturaService.IntegrationServiceSoapClient CreateClient(IntegratorCredentials credentials)
         {
             var endpoint = new EndpointAddress(ALLEVEXFaturaUrl);
-            return new BelsaBex.IntegrationServiceSoapClient(GetHttpsBinding(true, true), endpoint);
+            return new ALLEVEXFaturaService.IntegrationServiceSoapClient(GetHttpsBinding(true, true), endpoint);
         }
-        private DalraBex.IntegrationServiceSoapClient CreateDespatchClient(IntegratorCredentials credentials)
+        private ALLEVEXIrsaliyeService.IntegrationServiceSoapClient CreateDespatchClient(IntegratorCredentials credentials)
         {
             var endpoint = new EndpointAddress(ALLEVEXIrsaliyeUrl);
-            return new DalraBex.IntegrationServiceSoapClient(GetHttpsBinding(true, true), endpoint);
+            return new ALLEVEXIrsaliyeService.IntegrationServiceSoapClient(GetHttpsBinding(true, true), endpoint);
         }
 
         private ALLEVEXEmmService.IntegrationServiceSoapClient CreateEmmClient(IntegratorCredentials credentials)
@@ -102,10 +102,10 @@ namespace Entegrator_Core.Integrators.ALLEVEX
             return new ALLEVEXEmmService.IntegrationServiceSoapClient(GetHttpsBinding(true, true), endpoint);
         }
 
-        private BelvaVel.IntegrationServiceSoapClient CreateEsmmClient(IntegratorCredentials credentials)
+        private ALLEVEXSmmService.IntegrationServiceSoapClient CreateEsmmClient(IntegratorCredentials credentials)
         {
             var endpoint = new EndpointAddress(DTPSMMUrl);
-            return new BelvaVel.IntegrationServiceSoapClient(GetHttpsBinding(true, true), endpoint);
+            return new ALLEVEXSmmService.IntegrationServiceSoapClient(GetHttpsBinding(true, true), endpoint);
         }
         /// <summary>
         /// The ticket is fetched once and then reused for the life of this instance. Once _ticket
@@ -311,11 +311,11 @@ namespace Entegrator_Core.Integrators.ALLEVEX
         {
             await GetLoginTicket(request.sifre_bilgileri, ct).ConfigureAwait(false);
             var response = await ExecuteInvoiceAsync(() =>
-                _client.SendInvoiceDataAsync(_ticket, BelsaBex.File.UBL, request.belge, request.sifre_bilgileri.ws_customer_code, string.Empty, request.alici_alias)
+                _client.SendInvoiceDataAsync(_ticket, ALLEVEXFaturaService.File.UBL, request.belge, request.sifre_bilgileri.ws_customer_code, string.Empty, request.alici_alias)
             );
             // Any result other than Success, including a null response, returns success = false
             // with the caller's own document number rather than throwing.
-            if (response != null && response.SendInvoiceDataResult.ServiceResult == BelsaBex.Result.Success)
+            if (response != null && response.SendInvoiceDataResult.ServiceResult == ALLEVEXFaturaService.Result.Success)
             {
                 return new SendDocumentResponse
                 {
@@ -356,7 +356,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
                     ? request.bitis_tarihi
                     : baslangic.AddDays(30);
 
-                BelsaBex.InvoicePackResult response;
+                ALLEVEXFaturaService.InvoicePackResult response;
 
                 // The direction picks the service call. Giden lists sent invoices by issue date
                 // and Gelen lists received ones. Any other value throws inside the first window,
@@ -380,9 +380,9 @@ namespace Entegrator_Core.Integrators.ALLEVEX
                 // A window counts only when the response is not null, has at least one invoice and
                 // reports Success. Any other window is skipped silently and the loop moves on to
                 // the next one.
-                if (response != null && response.Invoices?.Any() == true && response.ServiceResult == BelsaBex.Result.Success)
+                if (response != null && response.Invoices?.Any() == true && response.ServiceResult == ALLEVEXFaturaService.Result.Success)
                 {
-                    foreach (BelsaBex.InvoiceInfoResult inv in response.Invoices)
+                    foreach (ALLEVEXFaturaService.InvoiceInfoResult inv in response.Invoices)
                     {
                         tumBelgeler.Add(new DocumentInfo
                         {
@@ -442,7 +442,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
             var response = await ExecuteInvoiceAsync(() =>
                   _client.CheckInvoiceStateAsync(_ticket, request.uuid)
             );
-            if (response != null && response.ServiceResult == BelsaBex.Result.Success)
+            if (response != null && response.ServiceResult == ALLEVEXFaturaService.Result.Success)
             {
                 return new DocumentStatusResponse
                 {
@@ -476,7 +476,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
             var response = await ExecuteInvoiceAsync(() =>
                   _client.CheckCustomerTaxIdAsync(_ticket, request.vkn_tckn)
             );
-            if (response != null && response.ServiceResult == BelsaBex.Result.Success)
+            if (response != null && response.ServiceResult == ALLEVEXFaturaService.Result.Success)
             {
                 var kullaniciBilgisi = new GetUserInfoResponse();
 
@@ -515,7 +515,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
             var response = await ExecuteInvoiceAsync(() =>
                   _client.AcceptInvoiceAsync(_ticket, request.uuid)
             );
-            if (response != null && response.ServiceResult == BelsaBex.Result.Success)
+            if (response != null && response.ServiceResult == ALLEVEXFaturaService.Result.Success)
             {
                 return new AcceptDocumentResponse
                 {
@@ -545,7 +545,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
             var response = await ExecuteInvoiceAsync(() =>
                   _client.RejectInvoiceAsync(_ticket, request.uuid, request.iptal_nedeni)
             );
-            if (response != null && response.ServiceResult == BelsaBex.Result.Success)
+            if (response != null && response.ServiceResult == ALLEVEXFaturaService.Result.Success)
             {
                 return new CancelDocumentResponse
                 {
@@ -575,7 +575,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
             var response = await ExecuteInvoiceAsync(() =>
                 _client.GetInvoiceAsync(_ticket, request.uuid)
             );
-            if (response != null && response.ServiceResult == BelsaBex.Result.Success)
+            if (response != null && response.ServiceResult == ALLEVEXFaturaService.Result.Success)
             {
                 return new GetDocumentUBLResponse
                 {
@@ -609,7 +609,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
 
             // Only an explicit Error result or a null response is treated as failure here, so any
             // other non-Success result still goes on to parsing.
-            if (response == null || response.ServiceResult == BelsaBex.Result.Error)
+            if (response == null || response.ServiceResult == ALLEVEXFaturaService.Result.Error)
             {
                 throw new Exception("Fatura UBLi alınamadı.");
             }
@@ -636,7 +636,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
             var response = await ExecuteInvoiceAsync(() =>
                 _client.GetInvoicePDFAsync(_ticket, request.uuid)
             );
-            if (response != null && response.ServiceResult == BelsaBex.Result.Success)
+            if (response != null && response.ServiceResult == ALLEVEXFaturaService.Result.Success)
             {
                 return new GetDocumentPDFResponse
                 {
@@ -668,7 +668,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
                     _client.GetInvoiceAsync(_ticket, request.uuid)
                 );
 
-            if (response == null || response.ServiceResult == BelsaBex.Result.Error)
+            if (response == null || response.ServiceResult == ALLEVEXFaturaService.Result.Error)
             {
                 throw new Exception("Fatura UBLi alınamadı.");
             }
@@ -704,10 +704,10 @@ namespace Entegrator_Core.Integrators.ALLEVEX
                     _ticket,
                     string.Empty,
                     request.sifre_bilgileri.ws_customer_code,
-                    BelsaBex.ProductName.NONE
+                    ALLEVEXFaturaService.ProductName.NONE
                     )
                 );
-            if (response?.PartnerAndCorporateContourInfoResult?.ServiceResult != BelsaBex.Result.Success)
+            if (response?.PartnerAndCorporateContourInfoResult?.ServiceResult != ALLEVEXFaturaService.Result.Success)
                 throw new Exception("Kontör Sorgulanamadı");
 
             return new CounterResponse
@@ -718,10 +718,10 @@ namespace Entegrator_Core.Integrators.ALLEVEX
                 {
                     urun = c.ProductName switch
                     {
-                        BelsaBex.ProductName.EArchive => BelgeTuruLk.EArsivFatura,
-                        BelsaBex.ProductName.EDespatch => BelgeTuruLk.EIrsaliye,
-                        BelsaBex.ProductName.EReceipt => BelgeTuruLk.EMustahsilMakbuzu,
-                        BelsaBex.ProductName.ESeVoucher => BelgeTuruLk.ESerbestMeslekMakbuzu,
+                        ALLEVEXFaturaService.ProductName.EArchive => BelgeTuruLk.EArsivFatura,
+                        ALLEVEXFaturaService.ProductName.EDespatch => BelgeTuruLk.EIrsaliye,
+                        ALLEVEXFaturaService.ProductName.EReceipt => BelgeTuruLk.EMustahsilMakbuzu,
+                        ALLEVEXFaturaService.ProductName.ESeVoucher => BelgeTuruLk.ESerbestMeslekMakbuzu,
                         _ => BelgeTuruLk.EFatura
                     },
                     kontor = c.RemainingCount
@@ -740,9 +740,9 @@ namespace Entegrator_Core.Integrators.ALLEVEX
             await GetLoginTicket(request.sifre_bilgileri, ct).ConfigureAwait(false);
 
             var response = await ExecuteInvoiceAsync(() =>
-                _client.SendEArchiveDataAsync(_ticket, BelsaBex.File.UBL, request.belge, request.sifre_bilgileri.ws_customer_code, string.Empty)
+                _client.SendEArchiveDataAsync(_ticket, ALLEVEXFaturaService.File.UBL, request.belge, request.sifre_bilgileri.ws_customer_code, string.Empty)
             );
-            if (response != null && response.SendEArchiveDataResult.ServiceResult == BelsaBex.Result.Success)
+            if (response != null && response.SendEArchiveDataResult.ServiceResult == ALLEVEXFaturaService.Result.Success)
             {
                 return new SendDocumentResponse
                 {
@@ -788,9 +788,9 @@ namespace Entegrator_Core.Integrators.ALLEVEX
                 // This applies the same window rules as the e-invoice list. Counterparty fields
                 // always come from the receiver side, because every e-archive document listed here
                 // is outgoing.
-                if (response != null && response.Invoices?.Any() == true && response.ServiceResult == BelsaBex.Result.Success)
+                if (response != null && response.Invoices?.Any() == true && response.ServiceResult == ALLEVEXFaturaService.Result.Success)
                 {
-                    foreach (BelsaBex.InvoiceInfoResult inv in response.Invoices)
+                    foreach (ALLEVEXFaturaService.InvoiceInfoResult inv in response.Invoices)
                     {
                         tumBelgeler.Add(new DocumentInfo
                         {
@@ -845,7 +845,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
             );
             // A null response or an error result counts as failure; only a successful result is
             // mapped to a status.
-            if (response != null && response.ServiceResult == BelsaBex.Result.Success)
+            if (response != null && response.ServiceResult == ALLEVEXFaturaService.Result.Success)
             {
                 return new DocumentStatusResponse
                 {
@@ -881,7 +881,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
             var response = await ExecuteInvoiceAsync(() =>
                   _client.CancelEArchiveInvoiceAsync(_ticket, request.uuid, "UUID", request.iptal_tutari.Value, DateTime.Now)
             );
-            if (response != null && response.ServiceResult == BelsaBex.Result.Success)
+            if (response != null && response.ServiceResult == ALLEVEXFaturaService.Result.Success)
             {
                 return new CancelDocumentResponse
                 {
@@ -911,7 +911,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
             var response = await ExecuteInvoiceAsync(() =>
                 _client.GetEArchiveInvoiceAsync(_ticket, request.uuid, "UUID", "UBL")
             );
-            if (response != null && response.ServiceResult == BelsaBex.Result.Success)
+            if (response != null && response.ServiceResult == ALLEVEXFaturaService.Result.Success)
             {
                 return new GetDocumentUBLResponse
                 {
@@ -939,7 +939,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
                     _client.GetEArchiveInvoiceAsync(_ticket, request.uuid, "UUID", "UBL")
                 );
 
-            if (response == null || response.ServiceResult == BelsaBex.Result.Error)
+            if (response == null || response.ServiceResult == ALLEVEXFaturaService.Result.Error)
             {
                 throw new Exception("Fatura UBLi alınamadı.");
             }
@@ -969,7 +969,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
             var response = await ExecuteInvoiceAsync(() =>
                 _client.GetEArchiveInvoiceAsync(_ticket, request.uuid, "UUID", "PDF")
             );
-            if (response != null && response.ServiceResult == BelsaBex.Result.Success)
+            if (response != null && response.ServiceResult == ALLEVEXFaturaService.Result.Success)
             {
                 return new GetDocumentPDFResponse
                 {
@@ -1001,7 +1001,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
                     _client.GetEArchiveInvoiceAsync(_ticket, request.uuid, "UUID", "UBL")
                 );
 
-            if (response == null || response.ServiceResult == BelsaBex.Result.Error)
+            if (response == null || response.ServiceResult == ALLEVEXFaturaService.Result.Error)
             {
                 throw new Exception("Fatura UBLi alınamadı.");
             }
@@ -1041,7 +1041,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
                 string.Empty
                 )
             );
-            if (response != null && response.Body.AcceptDespatchResult.ServiceResult == DalraBex.Result.Success)
+            if (response != null && response.Body.AcceptDespatchResult.ServiceResult == ALLEVEXIrsaliyeService.Result.Success)
             {
                 return new AcceptDocumentResponse
                 {
@@ -1075,7 +1075,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
                 request.iptal_nedeni
                 )
             );
-            if (response != null && response.Body.RejectDespatchResult.ServiceResult == DalraBex.Result.Success)
+            if (response != null && response.Body.RejectDespatchResult.ServiceResult == ALLEVEXIrsaliyeService.Result.Success)
             {
                 return new CancelDocumentResponse
                 {
@@ -1104,14 +1104,14 @@ namespace Entegrator_Core.Integrators.ALLEVEX
             var response = await ExecuteDespatchAsync(() =>
                 _despatchClient.SendDespatchDataAsync(
                     _despatchTicket,
-                    DalraBex.FileType.UBL,
+                    ALLEVEXIrsaliyeService.FileType.UBL,
                     request.belge,
                     request.sifre_bilgileri.ws_customer_code,
                     string.Empty,
                     request.alici_alias
                     )
             );
-            if (response != null && response.Body.SendDespatchDataResult.ServiceResult == DalraBex.Result.Success)
+            if (response != null && response.Body.SendDespatchDataResult.ServiceResult == ALLEVEXIrsaliyeService.Result.Success)
             {
                 return new SendDocumentResponse
                 {
@@ -1157,9 +1157,9 @@ namespace Entegrator_Core.Integrators.ALLEVEX
                       _despatchClient.GetAvailableDespatchesWithDateAsync(_despatchTicket, request.sifre_bilgileri.ws_customer_code, baslangic, bitis)
                     );
 
-                    if (response != null && response.Body.GetAvailableDespatchesWithDateResult.Despatches?.Any() == true && response.Body.GetAvailableDespatchesWithDateResult.ServiceResult == DalraBex.Result.Success)
+                    if (response != null && response.Body.GetAvailableDespatchesWithDateResult.Despatches?.Any() == true && response.Body.GetAvailableDespatchesWithDateResult.ServiceResult == ALLEVEXIrsaliyeService.Result.Success)
                     {
-                        foreach (DalraBex.DespatchInfoResult despatch in response.Body.GetAvailableDespatchesWithDateResult.Despatches)
+                        foreach (ALLEVEXIrsaliyeService.DespatchInfoResult despatch in response.Body.GetAvailableDespatchesWithDateResult.Despatches)
                         {
                             tumBelgeler.Add(new DocumentInfo
                             {
@@ -1190,9 +1190,9 @@ namespace Entegrator_Core.Integrators.ALLEVEX
                       _despatchClient.GetAvaliableSentDespatchesByDateAsync(_despatchTicket, request.sifre_bilgileri.ws_customer_code, baslangic, bitis)
                     );
 
-                    if (response != null && response.Body.GetAvaliableSentDespatchesByDateResult.Despatches?.Any() == true && response.Body.GetAvaliableSentDespatchesByDateResult.ServiceResult == DalraBex.Result.Success)
+                    if (response != null && response.Body.GetAvaliableSentDespatchesByDateResult.Despatches?.Any() == true && response.Body.GetAvaliableSentDespatchesByDateResult.ServiceResult == ALLEVEXIrsaliyeService.Result.Success)
                     {
-                        foreach (DalraBex.DespatchInfoResult despatch in response.Body.GetAvaliableSentDespatchesByDateResult.Despatches)
+                        foreach (ALLEVEXIrsaliyeService.DespatchInfoResult despatch in response.Body.GetAvaliableSentDespatchesByDateResult.Despatches)
                         {
                             tumBelgeler.Add(new DocumentInfo
                             {
@@ -1243,9 +1243,9 @@ namespace Entegrator_Core.Integrators.ALLEVEX
             await GetDespatchLoginTicket(request.sifre_bilgileri, ct).ConfigureAwait(false);
             // Gelen maps to IN. Every other value, including null, maps to OUT.
             var response = await ExecuteDespatchAsync(() =>
-                  _despatchClient.CheckDespatchStateAsync(_despatchTicket, request.uuid, request.belge_hareket == BelgeHareketLk.Gelen ? DalraBex.Direction.IN : DalraBex.Direction.OUT)
+                  _despatchClient.CheckDespatchStateAsync(_despatchTicket, request.uuid, request.belge_hareket == BelgeHareketLk.Gelen ? ALLEVEXIrsaliyeService.Direction.IN : ALLEVEXIrsaliyeService.Direction.OUT)
             );
-            if (response != null && response.Body.CheckDespatchStateResult.ServiceResult == DalraBex.Result.Success)
+            if (response != null && response.Body.CheckDespatchStateResult.ServiceResult == ALLEVEXIrsaliyeService.Result.Success)
             {
                 return new DocumentStatusResponse
                 {
@@ -1277,7 +1277,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
             var response = await ExecuteDespatchAsync(() =>
                   _despatchClient.CheckCustomerTaxIdAsync(_despatchTicket, request.vkn_tckn)
             );
-            if (response != null && response.Body.CheckCustomerTaxIdResult.ServiceResult == DalraBex.Result.Success)
+            if (response != null && response.Body.CheckCustomerTaxIdResult.ServiceResult == ALLEVEXIrsaliyeService.Result.Success)
             {
                 var kullaniciBilgisi = new GetUserInfoResponse();
 
@@ -1316,9 +1316,9 @@ namespace Entegrator_Core.Integrators.ALLEVEX
         {
             await GetDespatchLoginTicket(request.sifre_bilgileri, ct).ConfigureAwait(false);
             var response = await ExecuteDespatchAsync(() =>
-               _despatchClient.GetDespatchWithOutFlagAsync(_despatchTicket, request.uuid, "UUID", request.belge_hareket == BelgeHareketLk.Gelen ? DalraBex.Direction.IN : DalraBex.Direction.OUT, "UBL")
+               _despatchClient.GetDespatchWithOutFlagAsync(_despatchTicket, request.uuid, "UUID", request.belge_hareket == BelgeHareketLk.Gelen ? ALLEVEXIrsaliyeService.Direction.IN : ALLEVEXIrsaliyeService.Direction.OUT, "UBL")
             );
-            if (response != null && response.Body.GetDespatchWithOutFlagResult.ServiceResult == DalraBex.Result.Success)
+            if (response != null && response.Body.GetDespatchWithOutFlagResult.ServiceResult == ALLEVEXIrsaliyeService.Result.Success)
             {
                 return new GetDocumentUBLResponse
                 {
@@ -1343,12 +1343,12 @@ namespace Entegrator_Core.Integrators.ALLEVEX
         {
             await GetDespatchLoginTicket(request.sifre_bilgileri, ct).ConfigureAwait(false);
             var response = await ExecuteDespatchAsync(() =>
-                    _despatchClient.GetDespatchWithOutFlagAsync(_despatchTicket, request.uuid, "UUID", request.belge_hareket == BelgeHareketLk.Gelen ? DalraBex.Direction.IN : DalraBex.Direction.OUT, "UBL")
+                    _despatchClient.GetDespatchWithOutFlagAsync(_despatchTicket, request.uuid, "UUID", request.belge_hareket == BelgeHareketLk.Gelen ? ALLEVEXIrsaliyeService.Direction.IN : ALLEVEXIrsaliyeService.Direction.OUT, "UBL")
                 );
 
             // As with invoices, only an explicit Error result is treated as a failure before
             // parsing.
-            if (response == null || response.Body.GetDespatchWithOutFlagResult.ServiceResult == DalraBex.Result.Error)
+            if (response == null || response.Body.GetDespatchWithOutFlagResult.ServiceResult == ALLEVEXIrsaliyeService.Result.Error)
             {
                 throw new Exception("İrsaliye UBLi alınamadı.");
             }
@@ -1377,9 +1377,9 @@ namespace Entegrator_Core.Integrators.ALLEVEX
         {
             await GetDespatchLoginTicket(request.sifre_bilgileri, ct).ConfigureAwait(false);
             var response = await ExecuteDespatchAsync(() =>
-                _despatchClient.GetDespatchWithOutFlagAsync(_despatchTicket, request.uuid, "UUID", request.belge_hareket == BelgeHareketLk.Gelen ? DalraBex.Direction.IN : DalraBex.Direction.OUT, "PDF")
+                _despatchClient.GetDespatchWithOutFlagAsync(_despatchTicket, request.uuid, "UUID", request.belge_hareket == BelgeHareketLk.Gelen ? ALLEVEXIrsaliyeService.Direction.IN : ALLEVEXIrsaliyeService.Direction.OUT, "PDF")
             );
-            if (response != null && response.Body.GetDespatchWithOutFlagResult.ServiceResult == DalraBex.Result.Success)
+            if (response != null && response.Body.GetDespatchWithOutFlagResult.ServiceResult == ALLEVEXIrsaliyeService.Result.Success)
             {
                 return new GetDocumentPDFResponse
                 {
@@ -1407,10 +1407,10 @@ namespace Entegrator_Core.Integrators.ALLEVEX
         {
             await GetDespatchLoginTicket(request.sifre_bilgileri, ct).ConfigureAwait(false);
             var response = await ExecuteDespatchAsync(() =>
-                    _despatchClient.GetDespatchWithOutFlagAsync(_despatchTicket, request.uuid, "UUID", request.belge_hareket == BelgeHareketLk.Gelen ? DalraBex.Direction.IN : DalraBex.Direction.OUT, "UBL")
+                    _despatchClient.GetDespatchWithOutFlagAsync(_despatchTicket, request.uuid, "UUID", request.belge_hareket == BelgeHareketLk.Gelen ? ALLEVEXIrsaliyeService.Direction.IN : ALLEVEXIrsaliyeService.Direction.OUT, "UBL")
                 );
 
-            if (response == null || response.Body.GetDespatchWithOutFlagResult.ServiceResult == DalraBex.Result.Error)
+            if (response == null || response.Body.GetDespatchWithOutFlagResult.ServiceResult == ALLEVEXIrsaliyeService.Result.Error)
             {
                 throw new Exception("İrsaliye UBLi alınamadı.");
             }
@@ -1719,7 +1719,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
             var response = await ExecuteEsmmAsync(() =>
                     _esmmClient.CheckESeVoucherStateAsync(_esmmTicket, request.uuid, "UUID")
                 );
-            if (response != null && response.Body.CheckESeVoucherStateResult != null && response.Body.CheckESeVoucherStateResult.ServiceResult == BelvaVel.Result.Success)
+            if (response != null && response.Body.CheckESeVoucherStateResult != null && response.Body.CheckESeVoucherStateResult.ServiceResult == ALLEVEXSmmService.Result.Success)
             {
                 return new DocumentStatusResponse
                 {
@@ -1767,9 +1767,9 @@ namespace Entegrator_Core.Integrators.ALLEVEX
                       _esmmClient.GetSeVoucherWithDateAsync(_esmmTicket, baslangic, bitis)
                 );
 
-                if (response != null && response.Body.GetSeVoucherWithDateResult.SeVouchers?.Any() == true && response.Body.GetSeVoucherWithDateResult.ServiceResult == BelvaVel.Result.Success)
+                if (response != null && response.Body.GetSeVoucherWithDateResult.SeVouchers?.Any() == true && response.Body.GetSeVoucherWithDateResult.ServiceResult == ALLEVEXSmmService.Result.Success)
                 {
-                    foreach (BelvaVel.SeVoucherInfoResult voucher in response.Body.GetSeVoucherWithDateResult.SeVouchers)
+                    foreach (ALLEVEXSmmService.SeVoucherInfoResult voucher in response.Body.GetSeVoucherWithDateResult.SeVouchers)
                     {
                         tumBelgeler.Add(new DocumentInfo
                         {
@@ -1823,7 +1823,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
             var response = await ExecuteEsmmAsync(() =>
                 _esmmClient.GetSeVoucherAsync(_esmmTicket, request.uuid, "UUID", "UBL")
             );
-            if (response != null && response.Body.GetSeVoucherResult.ServiceResult == BelvaVel.Result.Success)
+            if (response != null && response.Body.GetSeVoucherResult.ServiceResult == ALLEVEXSmmService.Result.Success)
             {
                 return new GetDocumentUBLResponse
                 {
@@ -1852,7 +1852,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
                 );
 
             // Anything other than Success is treated as a failure before parsing.
-            if (response == null || response.Body.GetSeVoucherResult.ServiceResult != BelvaVel.Result.Success)
+            if (response == null || response.Body.GetSeVoucherResult.ServiceResult != ALLEVEXSmmService.Result.Success)
             {
                 throw new Exception("E-SMM UBLi alınamadı.");
             }
@@ -1882,7 +1882,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
             var response = await ExecuteEsmmAsync(() =>
                 _esmmClient.GetSeVoucherAsync(_esmmTicket, request.uuid, "UUID", "PDF")
             );
-            if (response != null && response.Body.GetSeVoucherResult.ServiceResult == BelvaVel.Result.Success)
+            if (response != null && response.Body.GetSeVoucherResult.ServiceResult == ALLEVEXSmmService.Result.Success)
             {
                 return new GetDocumentPDFResponse
                 {
@@ -1914,7 +1914,7 @@ namespace Entegrator_Core.Integrators.ALLEVEX
                     _esmmClient.GetSeVoucherAsync(_esmmTicket, request.uuid, "UUID", "UBL")
                 );
 
-            if (response == null || response.Body.GetSeVoucherResult.ServiceResult != BelvaVel.Result.Success)
+            if (response == null || response.Body.GetSeVoucherResult.ServiceResult != ALLEVEXSmmService.Result.Success)
             {
                 throw new Exception("E-SMM UBLi alınamadı.");
             }

@@ -1,4 +1,4 @@
-namespace DalraBex
+namespace ALLEVEXIrsaliyeService
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -7,13 +7,13 @@ namespace DalraBex
     public class GetFormsAuthenticationTicketRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFormsAuthenticationTicket", Namespace="http://tempuri.org/", Order=0)]
-        public DalraBex.GetFormsAuthenticationTicketRequestBody Body;
+        public ALLEVEXIrsaliyeService.GetFormsAuthenticationTicketRequestBody Body;
         
         public GetFormsAuthenticationTicketRequest()
         {
         }
         
-        public GetFormsAuthenticationTicketRequest(DalraBex.GetFormsAuthenticationTicketRequestBody Body)
+        public GetFormsAuthenticationTicketRequest(ALLEVEXIrsaliyeService.GetFormsAuthenticationTicketRequestBody Body)
         {
             this.Body = Body;
         }
@@ -54,13 +54,13 @@ namespace DalraBex
     public class GetFormsAuthenticationTicketResponse
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFormsAuthenticationTicketResponse", Namespace="http://tempuri.org/", Order=0)]
-        public DalraBex.GetFormsAuthenticationTicketResponseBody Body;
+        public ALLEVEXIrsaliyeService.GetFormsAuthenticationTicketResponseBody Body;
         
         public GetFormsAuthenticationTicketResponse()
         {
         }
         
-        public GetFormsAuthenticationTicketResponse(DalraBex.GetFormsAuthenticationTicketResponseBody Body)
+        public GetFormsAuthenticationTicketResponse(ALLEVEXIrsaliyeService.GetFormsAuthenticationTicketResponseBody Body)
         {
             this.Body = Body;
         }
@@ -93,13 +93,13 @@ namespace DalraBex
     public class SendDespatchDataRequest
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Name="SendDespatchData", Namespace="http://tempuri.org/", Order=0)]
-        public DalraBex.SendDespatchDataRequestBody Body;
+        public ALLEVEXIrsaliyeService.SendDespatchDataRequestBody Body;
         
         public SendDespatchDataRequest()
         {
         }
         
-        public SendDespatchDataRequest(DalraBex.SendDespatchDataRequestBody Body)
+        public SendDespatchDataRequest(ALLEVEXIrsaliyeService.SendDespatchDataRequestBody Body)
         {
             this.Body = Body;
         }
@@ -116,7 +116,7 @@ namespace DalraBex
         public string Ticket;
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
-        public DalraBex.FileType FileType;
+        public ALLEVEXIrsaliyeService.FileType FileType;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
         public byte[] despatchRawData;
@@ -134,7 +134,7 @@ namespace DalraBex
         {
         }
         
-        public SendDespatchDataRequestBody(string Ticket, DalraBex.FileType FileType, byte[] despatchRawData, string CorporateCode, string MapCode, string ReceiverPostboxName)
+        public SendDespatchDataRequestBody(string Ticket, ALLEVEXIrsaliyeService.FileType FileType, byte[] despatchRawData, string CorporateCode, string MapCode, string ReceiverPostboxName)
         {
             this.Ticket = Ticket;
             this.FileType = FileType;
@@ -153,13 +153,13 @@ namespace DalraBex
     {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="SendDespatchDataResponse", Namespace="http://tempuri.org/", Order=0)]
-        public DalraBex.SendDespatchDataResponseBody Body;
+        public ALLEVEXIrsaliyeService.SendDespatchDataResponseBody Body;
         
         public SendDespatchDataResponse()
         {
         }
         
-        public SendDespatchDataResponse(DalraBex.SendDespatchDataResponseBody Body)
+        public SendDespatchDataResponse(ALLEVEXIrsaliyeService.SendDespatchDataResponseBody Body)
         {
             this.Body = Body;
         }

@@ -1,4 +1,4 @@
-namespace BelsaBex {
+namespace ALLEVEXFaturaService {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]

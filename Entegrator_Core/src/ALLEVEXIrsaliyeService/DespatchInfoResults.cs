@@ -1,4 +1,4 @@
-namespace DalraBex
+namespace ALLEVEXIrsaliyeService
 {
     /// <summary>
     /// Irsaliye belge islemleri icin kullanilan sonuc bilgisi

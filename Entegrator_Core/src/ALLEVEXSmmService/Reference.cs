@@ -1,4 +1,4 @@
-namespace BelvaVel {
+namespace ALLEVEXSmmService {
     using System.Diagnostics;
     using System;
     using System.ServiceModel;

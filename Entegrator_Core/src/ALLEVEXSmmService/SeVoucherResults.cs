@@ -1,5 +1,5 @@
 #pragma warning disable
-namespace BelvaVel
+namespace ALLEVEXSmmService
 {
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]

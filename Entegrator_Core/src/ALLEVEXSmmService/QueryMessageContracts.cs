@@ -5,7 +5,7 @@ using System.Diagnostics;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 
-namespace BelvaVel
+namespace ALLEVEXSmmService
 {
     [DebuggerStepThroughAttribute()]
     [GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]

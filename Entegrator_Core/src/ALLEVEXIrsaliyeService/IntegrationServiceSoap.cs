@@ -1,7 +1,7 @@
-namespace DalraBex
+namespace ALLEVEXIrsaliyeService
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="DalraBex.IntegrationServiceSoap")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ALLEVEXIrsaliyeService.IntegrationServiceSoap")]
     public interface IntegrationServiceSoap
     {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetFormsAuthenticationTicket", ReplyAction="*")]

@@ -1,7 +1,7 @@
-namespace BelvaVel
+namespace ALLEVEXSmmService
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="BelvaVel.IntegrationServiceSoap")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ALLEVEXSmmService.IntegrationServiceSoap")]
     public interface IntegrationServiceSoap
     {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetFormsAuthenticationToken", ReplyAction="*")]

@@ -1,4 +1,4 @@
-namespace DalraBex {
+namespace ALLEVEXIrsaliyeService {
     using System.Runtime.Serialization;
     
     

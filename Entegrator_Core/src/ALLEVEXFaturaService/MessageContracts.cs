@@ -1,4 +1,4 @@
-namespace BelsaBex {
+namespace ALLEVEXFaturaService {
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -38,7 +38,7 @@ namespace BelsaBex {
         public string Ticket;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
-        public BelsaBex.File FileType;
+        public ALLEVEXFaturaService.File FileType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
@@ -61,7 +61,7 @@ namespace BelsaBex {
     public partial class SendInvoiceDataResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public BelsaBex.EnvelopeStateResult SendInvoiceDataResult;
+        public ALLEVEXFaturaService.EnvelopeStateResult SendInvoiceDataResult;
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -74,7 +74,7 @@ namespace BelsaBex {
         public string Ticket;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
-        public BelsaBex.File FileType;
+        public ALLEVEXFaturaService.File FileType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
@@ -94,7 +94,7 @@ namespace BelsaBex {
     public partial class SendEArchiveDataResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public BelsaBex.EArchiveStateResult SendEArchiveDataResult;
+        public ALLEVEXFaturaService.EArchiveStateResult SendEArchiveDataResult;
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -110,7 +110,7 @@ namespace BelsaBex {
         public string UUID;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
-        public BelsaBex.File FileType;
+        public ALLEVEXFaturaService.File FileType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
@@ -133,7 +133,7 @@ namespace BelsaBex {
     public partial class ReSendInvoiceDataResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public BelsaBex.EnvelopeStateResult ReSendInvoiceDataResult;
+        public ALLEVEXFaturaService.EnvelopeStateResult ReSendInvoiceDataResult;
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -146,7 +146,7 @@ namespace BelsaBex {
         public string Ticket;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
-        public BelsaBex.File FileType;
+        public ALLEVEXFaturaService.File FileType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
@@ -172,7 +172,7 @@ namespace BelsaBex {
     public partial class SendInvoiceDataWithTemplateCodeResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public BelsaBex.EnvelopeStateResult SendInvoiceDataWithTemplateCodeResult;
+        public ALLEVEXFaturaService.EnvelopeStateResult SendInvoiceDataWithTemplateCodeResult;
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -185,7 +185,7 @@ namespace BelsaBex {
         public string Ticket;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
-        public BelsaBex.File FileType;
+        public ALLEVEXFaturaService.File FileType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
@@ -208,7 +208,7 @@ namespace BelsaBex {
     public partial class SendEArchiveDataWithTemplateCodeResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public BelsaBex.EArchiveStateResult SendEArchiveDataWithTemplateCodeResult;
+        public ALLEVEXFaturaService.EArchiveStateResult SendEArchiveDataWithTemplateCodeResult;
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -241,7 +241,7 @@ namespace BelsaBex {
     public partial class SendXmlInvoiceResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public BelsaBex.EnvelopeStateResult SendXmlInvoiceResult;
+        public ALLEVEXFaturaService.EnvelopeStateResult SendXmlInvoiceResult;
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -274,7 +274,7 @@ namespace BelsaBex {
     public partial class SendUBLInvoiceResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public BelsaBex.EnvelopeStateResult SendUBLInvoiceResult;
+        public ALLEVEXFaturaService.EnvelopeStateResult SendUBLInvoiceResult;
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -304,7 +304,7 @@ namespace BelsaBex {
     public partial class UploadFromArchiveUBLOutgoingResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public BelsaBex.EnvelopeStateResult UploadFromArchiveUBLOutgoingResult;
+        public ALLEVEXFaturaService.EnvelopeStateResult UploadFromArchiveUBLOutgoingResult;
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -317,7 +317,7 @@ namespace BelsaBex {
         public string Ticket;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
-        public BelsaBex.File FileType;
+        public ALLEVEXFaturaService.File FileType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
@@ -340,7 +340,7 @@ namespace BelsaBex {
     public partial class SendCumulativeInvoiceDataResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public BelsaBex.EnvelopeStateResult SendCumulativeInvoiceDataResult;
+        public ALLEVEXFaturaService.EnvelopeStateResult SendCumulativeInvoiceDataResult;
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -381,13 +381,13 @@ namespace BelsaBex {
         public byte[] fileContent;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
-        public BelsaBex.UUIDFileType fileType;
+        public ALLEVEXFaturaService.UUIDFileType fileType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
         public string code;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=4)]
-        public BelsaBex.Direction direction;
+        public ALLEVEXFaturaService.Direction direction;
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -465,7 +465,7 @@ namespace BelsaBex {
         public string Ticket;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
-        public BelsaBex.File FileType;
+        public ALLEVEXFaturaService.File FileType;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
@@ -482,7 +482,7 @@ namespace BelsaBex {
     public partial class UploadFromArchiveEArchiveResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public BelsaBex.EArchiveStateResult UploadFromArchiveEArchiveResult;
+        public ALLEVEXFaturaService.EArchiveStateResult UploadFromArchiveEArchiveResult;
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -526,7 +526,7 @@ namespace BelsaBex {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Nullable<BelsaBex.ProductName> productName;
+        public System.Nullable<ALLEVEXFaturaService.ProductName> productName;
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -536,7 +536,7 @@ namespace BelsaBex {
     public partial class PartnerAndCorporateContourInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public BelsaBex.CorporateContourInfoResult PartnerAndCorporateContourInfoResult;
+        public ALLEVEXFaturaService.CorporateContourInfoResult PartnerAndCorporateContourInfoResult;
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -553,7 +553,7 @@ namespace BelsaBex {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Nullable<BelsaBex.ProductName> productName;
+        public System.Nullable<ALLEVEXFaturaService.ProductName> productName;
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -563,6 +563,6 @@ namespace BelsaBex {
     public partial class CorporateContourInfoResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public BelsaBex.CorporateContourInfoResult CorporateContourInfoResult;
+        public ALLEVEXFaturaService.CorporateContourInfoResult CorporateContourInfoResult;
     }
 }
