@@ -20,13 +20,13 @@ namespace Entegrator_Api.Controllers
         private readonly DocumentParserService _documentParserService;
 
 
-        public EDocumentController(InvoiceService invoiceService, EArchiveService eArchiveService, EDespatchService eDespatchService, ESmmService eSmmService, EMmService eEmmService, DocumentParserService documentParserService)
+        public EDocumentController(InvoiceService invoiceService, EArchiveService eArchiveService, EDespatchService eDespatchService, ESmmService eSmmService, EMmService eMmService, DocumentParserService documentParserService)
         {
             _invoiceService = invoiceService;
             _eArchiveService = eArchiveService;
             _eDespatchService = eDespatchService;
             _eSmmService = eSmmService;
-            _eMmService = eEmmService;
+            _eMmService = eMmService;
             _documentParserService = documentParserService;
         }
 
@@ -50,28 +50,24 @@ namespace Entegrator_Api.Controllers
                 {
                     return BadRequest(response);
                 }
-                var xlstBytes = _documentParserService.ExtractEmbeddedXslt(response.base64);
-                var xmlbase64 = response.base64;
-                var html = _documentParserService.TransformToHtml(xmlbase64, xlstBytes);
+                var xsltBytes = _documentParserService.ExtractEmbeddedXslt(response.base64);
+                var html = _documentParserService.TransformToHtml(response.base64, xsltBytes);
                 var htmlbytes = System.Text.Encoding.UTF8.GetBytes(html);
                 var pdfBytes = await _documentParserService.ConvertHtmlToPdfAsync(htmlbytes, default);
-                var Createresponse = new CreateDocumentResponse
+                return Ok(new CreateDocumentResponse
                 {
                     success = true,
                     mesaj = "Pdf Oluturuldu",
                     base64 = pdfBytes
-                };
-                return Ok(Createresponse);
+                });
             }
             catch (Exception ex)
             {
-                var Createresponse = new CreateDocumentResponse
+                return BadRequest(new CreateDocumentResponse
                 {
                     success = false,
                     mesaj = ex.Message
-                };
-
-                return BadRequest(Createresponse);
+                });
             }
 
         }
@@ -237,28 +233,24 @@ namespace Entegrator_Api.Controllers
                 {
                     return BadRequest(response);
                 }
-                var xlstBytes = _documentParserService.ExtractEmbeddedXslt(response.base64);
-                var xmlbase64 = response.base64;
-                var html = _documentParserService.TransformToHtml(xmlbase64, xlstBytes);
+                var xsltBytes = _documentParserService.ExtractEmbeddedXslt(response.base64);
+                var html = _documentParserService.TransformToHtml(response.base64, xsltBytes);
                 var htmlbytes = System.Text.Encoding.UTF8.GetBytes(html);
                 var pdfBytes = await _documentParserService.ConvertHtmlToPdfAsync(htmlbytes, default);
-                var Createresponse = new CreateDocumentResponse
+                return Ok(new CreateDocumentResponse
                 {
                     success = true,
                     mesaj = "Pdf Oluturuldu",
                     base64 = pdfBytes
-                };
-                return Ok(Createresponse);
+                });
             }
             catch (Exception ex)
             {
-                var Createresponse = new CreateDocumentResponse
+                return BadRequest(new CreateDocumentResponse
                 {
                     success = false,
                     mesaj = ex.Message
-                };
-
-                return BadRequest(Createresponse);
+                });
             }
 
         }
@@ -396,28 +388,24 @@ namespace Entegrator_Api.Controllers
                 {
                     return BadRequest(response);
                 }
-                var xlstBytes = _documentParserService.ExtractEmbeddedXslt(response.base64);
-                var xmlbase64 = response.base64;
-                var html = _documentParserService.TransformToHtml(xmlbase64, xlstBytes);
+                var xsltBytes = _documentParserService.ExtractEmbeddedXslt(response.base64);
+                var html = _documentParserService.TransformToHtml(response.base64, xsltBytes);
                 var htmlbytes = System.Text.Encoding.UTF8.GetBytes(html);
                 var pdfBytes = await _documentParserService.ConvertHtmlToPdfAsync(htmlbytes, default);
-                var Createresponse = new CreateDocumentResponse
+                return Ok(new CreateDocumentResponse
                 {
                     success = true,
                     mesaj = "Pdf Oluturuldu",
                     base64 = pdfBytes
-                };
-                return Ok(Createresponse);
+                });
             }
             catch (Exception ex)
             {
-                var Createresponse = new CreateDocumentResponse
+                return BadRequest(new CreateDocumentResponse
                 {
                     success = false,
                     mesaj = ex.Message
-                };
-
-                return BadRequest(Createresponse);
+                });
             }
 
         }
@@ -573,28 +561,24 @@ namespace Entegrator_Api.Controllers
                 {
                     return BadRequest(response);
                 }
-                var xlstBytes = _documentParserService.ExtractEmbeddedXslt(response.base64);
-                var xmlbase64 = response.base64;
-                var html = _documentParserService.TransformToHtml(xmlbase64, xlstBytes);
+                var xsltBytes = _documentParserService.ExtractEmbeddedXslt(response.base64);
+                var html = _documentParserService.TransformToHtml(response.base64, xsltBytes);
                 var htmlbytes = System.Text.Encoding.UTF8.GetBytes(html);
                 var pdfBytes = await _documentParserService.ConvertHtmlToPdfAsync(htmlbytes, default);
-                var Createresponse = new CreateDocumentResponse
+                return Ok(new CreateDocumentResponse
                 {
                     success = true,
                     mesaj = "Pdf Oluturuldu",
                     base64 = pdfBytes
-                };
-                return Ok(Createresponse);
+                });
             }
             catch (Exception ex)
             {
-                var Createresponse = new CreateDocumentResponse
+                return BadRequest(new CreateDocumentResponse
                 {
                     success = false,
                     mesaj = ex.Message
-                };
-
-                return BadRequest(Createresponse);
+                });
             }
 
         }
@@ -724,28 +708,24 @@ namespace Entegrator_Api.Controllers
                 {
                     return BadRequest(response);
                 }
-                var xlstBytes = _documentParserService.ExtractEmbeddedXslt(response.base64);
-                var xmlbase64 = response.base64;
-                var html = _documentParserService.TransformToHtml(xmlbase64, xlstBytes);
+                var xsltBytes = _documentParserService.ExtractEmbeddedXslt(response.base64);
+                var html = _documentParserService.TransformToHtml(response.base64, xsltBytes);
                 var htmlbytes = System.Text.Encoding.UTF8.GetBytes(html);
                 var pdfBytes = await _documentParserService.ConvertHtmlToPdfAsync(htmlbytes, default);
-                var Createresponse = new CreateDocumentResponse
+                return Ok(new CreateDocumentResponse
                 {
                     success = true,
                     mesaj = "Pdf Oluturuldu",
                     base64 = pdfBytes
-                };
-                return Ok(Createresponse);
+                });
             }
             catch (Exception ex)
             {
-                var Createresponse = new CreateDocumentResponse
+                return BadRequest(new CreateDocumentResponse
                 {
                     success = false,
                     mesaj = ex.Message
-                };
-
-                return BadRequest(Createresponse);
+                });
             }
 
         }
@@ -896,10 +876,10 @@ namespace Entegrator_Api.Controllers
         [Tags("Convert")]
         public async Task<IActionResult> ParseXml([FromBody] XmlParseRequest request, CancellationToken ct)
         {
-            byte[] zipBytes;
+            byte[] xmlBytes;
             try
             {
-                zipBytes = Convert.FromBase64String(request.base64);
+                xmlBytes = Convert.FromBase64String(request.base64);
             }
             catch (FormatException)
             {
@@ -912,7 +892,7 @@ namespace Entegrator_Api.Controllers
 
             try
             {
-                var result = await _documentParserService.ReadFieldsFromXmlAsync(zipBytes, request.belge_hareket, ct);
+                var result = await _documentParserService.ReadFieldsFromXmlAsync(xmlBytes, request.belge_hareket, ct);
                 return Ok(result);
             }
             catch (InvalidOperationException ex)
@@ -996,10 +976,10 @@ namespace Entegrator_Api.Controllers
         [Tags("Convert")]
         public async Task<IActionResult> HtmlToPdf([FromBody] HtmlConvertToPdfRequest request, CancellationToken ct)
         {
-            byte[] pdfBytes;
+            byte[] htmlBytes;
             try
             {
-                pdfBytes = Convert.FromBase64String(request.base64);
+                htmlBytes = Convert.FromBase64String(request.base64);
             }
             catch (FormatException)
             {
@@ -1012,7 +992,7 @@ namespace Entegrator_Api.Controllers
 
             try
             {
-                var result = await _documentParserService.ConvertHtmlToPdfAsync(pdfBytes, ct);
+                var result = await _documentParserService.ConvertHtmlToPdfAsync(htmlBytes, ct);
                 return Ok(new HtmlConvertToPdfResponse
                 {
                     success = true,
