@@ -15,23 +15,23 @@ namespace Entegrator_Core.Helpers
             return values.Contains(source);
         }
 
-        public static List<DateTime> GetDays(DateTime startDate, DateTime endDate, int increment_ = 1)
+        public static List<DateTime> GetDays(DateTime startDate, DateTime endDate, int increment = 1)
         {
             List<DateTime> list = new List<DateTime>();
-            DateTime dateTime2 = startDate;
+            DateTime current = startDate;
             // Compares only the date part of the cursor, so a start with a time of day still
             // enters the loop on the end day; values past endDate are clamped to endDate.
-            while (dateTime2.Date <= endDate)
+            while (current.Date <= endDate)
             {
-                if (dateTime2 >= endDate)
+                if (current >= endDate)
                 {
                     list.Add(endDate);
                 }
                 else
                 {
-                    list.Add(dateTime2);
+                    list.Add(current);
                 }
-                dateTime2 = dateTime2.AddDays(increment_);
+                current = current.AddDays(increment);
             }
             // Guarantees endDate is last even when the step skips over it, e.g. 1st to 10th by 4
             // gives 1, 5, 9, 10. Last() throws on an empty list, which happens when startDate's

@@ -59,19 +59,19 @@ namespace Entegrator_Core.Helpers
             // and minor 7.
             int minor = (int)Math.Round((amount - main) * 100); // küsürat
 
-            var sb = new List<string>();
-            if (negative) sb.Add("eksi");
-            sb.Add(main == 0 ? "sıfır" : NumberToText(main));
-            sb.Add(mainUnit);
+            var words = new List<string>();
+            if (negative) words.Add("eksi");
+            words.Add(main == 0 ? "sıfır" : NumberToText(main));
+            words.Add(mainUnit);
 
             if (minor > 0)
             {
-                sb.Add(NumberToText(minor));
-                sb.Add(subUnit);
+                words.Add(NumberToText(minor));
+                words.Add(subUnit);
             }
 
             // merged is never empty because the main part always adds at least one word.
-            string merged = string.Join(" ", sb);
+            string merged = string.Join(" ", words);
             // İlk harfi büyüt, başına "YALNIZ" ekle
             return "YALNIZ: " + char.ToUpper(merged[0]) + merged[1..];
         }

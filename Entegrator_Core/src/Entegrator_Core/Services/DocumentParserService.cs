@@ -417,10 +417,10 @@ namespace Entegrator_Core.Services
         public DocumentInfo MapToDocumentInfo(XmlParseResult result , BelgeHareketLk belgeHareket)
         {
             var belge_Id = result.Fields.GetValueOrDefault("ID") ?? string.Empty;
-            var cari_vkn_tckn =belgeHareket != BelgeHareketLk.Gelen
+            var cari_tckn =belgeHareket != BelgeHareketLk.Gelen
                 ? result.ContextFields.GetValueOrDefault("AccountingCustomerParty.Party.PartyIdentification.ID[TCKN]") ?? string.Empty
                 : result.ContextFields.GetValueOrDefault("AccountingSupplierParty.Party.PartyIdentification.ID[TCKN]");
-            var cari_VKN_TCKN =belgeHareket != BelgeHareketLk.Gelen
+            var cari_vkn =belgeHareket != BelgeHareketLk.Gelen
                 ? result.ContextFields.GetValueOrDefault("AccountingCustomerParty.Party.PartyIdentification.ID[VKN]") ?? string.Empty
                 : result.ContextFields.GetValueOrDefault("AccountingSupplierParty.Party.PartyIdentification.ID[VKN]");
             var cari_unvan = belgeHareket != BelgeHareketLk.Gelen
@@ -433,20 +433,20 @@ namespace Entegrator_Core.Services
                 : (DovizCinsiLk?)null;
             var doviz_kuru = result.ContextFields.TryGetValue("PricingExchangeRate.CalculationRate", out string? doc_kurVal)
                 ? (decimal?)decimal.Parse(doc_kurVal,CultureInfo.InvariantCulture)
-                : (decimal?)null;
+                : null;
             var belge_TL_Tutarı = doviz_cinsi_lk != DovizCinsiLk.TurkLirasi
                 ? (result.ContextFields.TryGetValue("LegalMonetaryTotal.PayableAmount", out string? payableValVD)
                                ? (decimal?)decimal.Parse(payableValVD, CultureInfo.InvariantCulture)
-                               : (decimal?)null)
+                               : null)
                                * doviz_kuru
                 : result.ContextFields.TryGetValue("LegalMonetaryTotal.PayableAmount", out string? payableValTL)
                   ? (decimal?)decimal.Parse(payableValTL, CultureInfo.InvariantCulture)
-                  : (decimal?)null;
+                  : null;
 
             var belge_dv_tutar = doviz_cinsi_lk != DovizCinsiLk.TurkLirasi
                 ? result.ContextFields.TryGetValue("LegalMonetaryTotal.PayableAmount", out string? payableValVD2)
                                ? (decimal?)decimal.Parse(payableValVD2, CultureInfo.InvariantCulture)
-                               : (decimal?)null
+                               : null
                 : null;
 
 
@@ -466,24 +466,24 @@ namespace Entegrator_Core.Services
                     ? DateTime.Parse(dateVal)
                     : default,
                 doviz_cinsi_lk = doviz_cinsi_lk,
-                ebelge_senaryo_lk = (EbelgeSenaryoLk)(result.Fields.TryGetValue("ProfileID", out string? senVal)
-                    ? (int)StatusEnumHelper.GeneralInvoiceProfileIDMap(senVal)
-                    : 9999),
-                cari_vkn_tckn = string.IsNullOrWhiteSpace(cari_VKN_TCKN)
-                    ? (cari_vkn_tckn ?? string.Empty)
-                    : cari_VKN_TCKN,
-                ebelge_turu_lk = (EbelgeTuruLk)(result.Fields.TryGetValue("InvoiceTypeCode", out string? eTypeVal)
-                    ? (int)StatusEnumHelper.GeneralEDocumentTypeMap(eTypeVal)
-                    : 9999),
+                ebelge_senaryo_lk = result.Fields.TryGetValue("ProfileID", out string? senVal)
+                    ? StatusEnumHelper.GeneralInvoiceProfileIDMap(senVal)
+                    : EbelgeSenaryoLk.Tanimsiz,
+                cari_vkn_tckn = string.IsNullOrWhiteSpace(cari_vkn)
+                    ? (cari_tckn ?? string.Empty)
+                    : cari_vkn,
+                ebelge_turu_lk = result.Fields.TryGetValue("InvoiceTypeCode", out string? eTypeVal)
+                    ? StatusEnumHelper.GeneralEDocumentTypeMap(eTypeVal)
+                    : EbelgeTuruLk.Tanimsiz,
                 belge_tl_tutar = belge_TL_Tutarı,
                 belge_dv_tutar = belge_dv_tutar,
                 cari_unvan = string.IsNullOrWhiteSpace(cari_unvan)
                     ? (person ?? string.Empty)
                     : cari_unvan,
-                belge_turu_lk = (BelgeTuruLk)(result.Fields.TryGetValue("ProfileID", out string? typeVal)
-                    ? (int)StatusEnumHelper.GeneralDocumentTypeMap(typeVal)
-                    : 9999),
-                doviz_kuru = doviz_kuru ?? (decimal?)null,
+                belge_turu_lk = result.Fields.TryGetValue("ProfileID", out string? typeVal)
+                    ? StatusEnumHelper.GeneralDocumentTypeMap(typeVal)
+                    : BelgeTuruLk.Tanimsiz,
+                doviz_kuru = doviz_kuru,
                 belge_hareket_lk = belgeHareket,
             };
 

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using UblTr.Common;
 using UblTr.MainDoc;
 using UblTr.Serialization;
-using Entegrator_Core.Contracts;
 using Entegrator_Core.Contracts.Class.Base;
 using Entegrator_Core.Contracts.Class.CreateModels;
 using Entegrator_Core.Contracts.Enums;
@@ -161,8 +160,8 @@ public partial class EDespatchService
                         DeliveryAddress = BuildAddress(sevkYeri?.adres ?? alici.adres),
                         Despatch = new DespatchType
                         {
-                            ActualDespatchDate = (ActualDespatchDateType)sevkTarihi,
-                            ActualDespatchTime = (ActualDespatchTimeType)sevkTarihi
+                            ActualDespatchDate = sevkTarihi,
+                            ActualDespatchTime = sevkTarihi
                         }
                     },
                     // Trailer plates travel as transport equipment.

@@ -20,7 +20,7 @@ namespace Entegrator_Core.Services
         {
             try
             {
-                var EArchiveStaticNoteField = new NoteType();
+                var staticNote = new NoteType();
                 // Only the first party marked as buyer is used. Any further buyer entries are
                 // ignored, and the address and labels on the next two lines come from that same
                 // first entry.
@@ -56,7 +56,7 @@ namespace Entegrator_Core.Services
                 // second call on the same request does not add it twice.
                 notes.Add(new Notlar { aciklama = priceTxt });
                 var banka = request.belge.firma.banka;
-                var noteType = BuildNotes(EArchiveStaticNoteField, notes, banka);
+                var noteType = BuildNotes(staticNote, notes, banka);
 
                 // If the document date is missing, GetValueOrDefault passes DateTime's default
                 // value to the exchange rate builder instead of null.
@@ -67,30 +67,30 @@ namespace Entegrator_Core.Services
                 BankaKontrolu(odemeler);
                 OdemeKontrolu(odemeler);
 
-                CreditNoteType CrediNoteDocType = new CreditNoteType();
-                CrediNoteDocType.UUID = (UUIDType)request.belge.belge.uid.ToString();
-                CrediNoteDocType.UBLVersionID = (UBLVersionIDType)Contracts.Class.Base.StaticIUblFields.UblVersion;
-                CrediNoteDocType.CustomizationID = (CustomizationIDType)Contracts.Class.Base.StaticIUblFields.Customization;
+                CreditNoteType creditNote = new CreditNoteType();
+                creditNote.UUID = request.belge.belge.uid.ToString();
+                creditNote.UBLVersionID = Contracts.Class.Base.StaticIUblFields.UblVersion;
+                creditNote.CustomizationID = Contracts.Class.Base.StaticIUblFields.Customization;
                 // The profile comes from the scenario's invoice code, not from a fixed value.
-                CrediNoteDocType.ProfileID = (ProfileIDType)request.belge.belge_profil.ebelge_senaryo_lk_fatura_kodu;
+                creditNote.ProfileID = request.belge.belge_profil.ebelge_senaryo_lk_fatura_kodu;
 
                 // The document number is the series and the number joined with no separator. For
                 // example, "ABC" and "000000001" give "ABC000000001".
-                CrediNoteDocType.ID = (IDType)$"{request.belge.belge.belge_seri_no}{request.belge.belge.belge_no}";
-                CrediNoteDocType.CopyIndicator = (CopyIndicatorType)false;
+                creditNote.ID = $"{request.belge.belge.belge_seri_no}{request.belge.belge.belge_no}";
+                creditNote.CopyIndicator = false;
                 // With no document date, IssueDate and IssueTime stay null and are left out of the
                 // XML.
-                CrediNoteDocType.IssueDate = request.belge.belge.belge_tarihi != null ?(IssueDateType)request.belge.belge.belge_tarihi : null;
-                CrediNoteDocType.IssueTime = request.belge.belge.belge_tarihi != null ?(IssueTimeType)request.belge.belge.belge_tarihi : null;
-                CrediNoteDocType.DocumentCurrencyCode = (DocumentCurrencyCodeType)request.belge.belge.doviz_cinsi_lk_fatura_kodu;
+                creditNote.IssueDate = request.belge.belge.belge_tarihi != null ?(IssueDateType)request.belge.belge.belge_tarihi : null;
+                creditNote.IssueTime = request.belge.belge.belge_tarihi != null ?(IssueTimeType)request.belge.belge.belge_tarihi : null;
+                creditNote.DocumentCurrencyCode = request.belge.belge.doviz_cinsi_lk_fatura_kodu;
                 // The line count always equals the number of request lines, because every line
                 // becomes exactly one credit note line below.
-                CrediNoteDocType.LineCountNumeric = (LineCountNumericType)(decimal)request.belge.satirlar.Count();
+                creditNote.LineCountNumeric = request.belge.satirlar.Count();
 
-                CrediNoteDocType.Note = noteType;
-                CrediNoteDocType.AdditionalDocumentReference = additionalDocRef;
+                creditNote.Note = noteType;
+                creditNote.AdditionalDocumentReference = additionalDocRef;
 
-                CrediNoteDocType.AccountingCustomerParty = new CustomerPartyType
+                creditNote.AccountingCustomerParty = new CustomerPartyType
                 {
                     Party = new PartyType
                     {
@@ -129,7 +129,7 @@ namespace Entegrator_Core.Services
 
                 // The buyer block is built from the shipping party and is left out entirely when
                 // there is no shipping party.
-                CrediNoteDocType.BuyerCustomerParty = sevkEden == null ? null : new CustomerPartyType
+                creditNote.BuyerCustomerParty = sevkEden == null ? null : new CustomerPartyType
                 {
                     Party = new PartyType
                     {
@@ -167,7 +167,7 @@ namespace Entegrator_Core.Services
                 };
                 // The supplier address and contact come from the branch, while the tax office name
                 // comes from the company itself.
-                CrediNoteDocType.AccountingSupplierParty = new SupplierPartyType
+                creditNote.AccountingSupplierParty = new SupplierPartyType
                 {
                     Party = new PartyType
                     {
@@ -204,7 +204,7 @@ namespace Entegrator_Core.Services
                 };
                 // The seller block reuses the company's identification and name with its shipping
                 // address, and is left out when that address is null.
-                CrediNoteDocType.SellerSupplierParty = firma_sevk_yeri == null ? null : new SupplierPartyType
+                creditNote.SellerSupplierParty = firma_sevk_yeri == null ? null : new SupplierPartyType
                 {
                     Party = new PartyType
                     {
@@ -241,13 +241,13 @@ namespace Entegrator_Core.Services
                 };
 
 
-                CrediNoteDocType.PricingExchangeRate = pricingExchangeRate;
-                CrediNoteDocType.PaymentMeans = BuildPaymentMeans(odemeler);
-                CrediNoteDocType.PaymentTerms = BuildPaymentTerms(odemeler);
+                creditNote.PricingExchangeRate = pricingExchangeRate;
+                creditNote.PaymentMeans = BuildPaymentMeans(odemeler);
+                creditNote.PaymentTerms = BuildPaymentTerms(odemeler);
 
 
                 // The document tax total uses the vergi field. A null value becomes 0.
-                CrediNoteDocType.TaxTotal =
+                creditNote.TaxTotal =
                 [
                     new TaxTotalType //belge toplamı
                         {
@@ -260,7 +260,7 @@ namespace Entegrator_Core.Services
 
                 // Each null total falls back to 0, and every amount uses the document currency
                 // code.
-                CrediNoteDocType.LegalMonetaryTotal = new MonetaryTotalType
+                creditNote.LegalMonetaryTotal = new MonetaryTotalType
                 {
                     LineExtensionAmount = new LineExtensionAmountType { currencyID = request.belge.belge.doviz_cinsi_lk_fatura_kodu, Value = request.belge.belge.brut ?? 0 }, //BelgeBrutTutar
                     TaxExclusiveAmount = new TaxExclusiveAmountType { currencyID = request.belge.belge.doviz_cinsi_lk_fatura_kodu, Value = request.belge.belge.matrah ?? 0 }, //BelgeVergiHaricTutar
@@ -271,7 +271,7 @@ namespace Entegrator_Core.Services
 
                 // Lines are numbered from 1 in request order. Line amounts use each line's own
                 // currency code rather than the document's.
-                CrediNoteDocType.CreditNoteLine = [.. request.belge.satirlar.Select((Contracts.Class.CreateModels.Satirlar satirlar, int index) => new CreditNoteLineType
+                creditNote.CreditNoteLine = [.. request.belge.satirlar.Select((Contracts.Class.CreateModels.Satirlar satirlar, int index) => new CreditNoteLineType
                 {
                     ID = new IDType { Value = (index+1).ToString() },
                     CreditedQuantity = new CreditedQuantityType { unitCode = satirlar.satir.stok_birimi_lk_fatura_kodu, Value = satirlar.satir.miktar ?? 0 },
@@ -309,7 +309,7 @@ namespace Entegrator_Core.Services
                         }] : null,
                     Item = new ItemType
                     {
-                        Description = (DescriptionType)(string.IsNullOrWhiteSpace(satirlar.satir.aciklama) ? satirlar.stok.stok_adi : satirlar.satir.aciklama),
+                        Description = string.IsNullOrWhiteSpace(satirlar.satir.aciklama) ? satirlar.stok.stok_adi : satirlar.satir.aciklama,
                         Name = new NameType1 { Value = string.IsNullOrWhiteSpace(satirlar.satir.aciklama) ? satirlar.stok.stok_adi : satirlar.satir.aciklama },//ÜrünAdı
                         ManufacturersItemIdentification = new ItemIdentificationType { ID = new IDType { Value = satirlar.barkod.barkod.ToString() } },
                         SellersItemIdentification = new ItemIdentificationType { ID = new IDType { Value = satirlar.stok.stok_kod } },
@@ -323,16 +323,16 @@ namespace Entegrator_Core.Services
                 // The UblTr namespace set passed to Serialize sets the prefixes used in the
                 // output.
                 var serializer = new System.Xml.Serialization.XmlSerializer(typeof(UblTr.MainDoc.CreditNoteType));
-                using var writer = new System.IO.MemoryStream();
+                using var ms = new System.IO.MemoryStream();
                 // UTF8Encoding(false) writes no byte order mark at the start of the output.
-                using var xtw = new System.IO.StreamWriter(writer, new UTF8Encoding(false));
-                serializer.Serialize(xtw, CrediNoteDocType, new UblTr.Serialization.UblTrNamespaces());
+                using var writer = new System.IO.StreamWriter(ms, new UTF8Encoding(false));
+                serializer.Serialize(writer, creditNote, new UblTr.Serialization.UblTrNamespaces());
                 // StreamWriter buffers its output. Without this flush, ToArray would miss the
                 // final part of the XML.
-                xtw.Flush();
+                writer.Flush();
                 // The bytes are decoded to a string and encoded again as UTF-8. Because no BOM was
                 // written, this round trip gives back the same bytes.
-                var xml = Encoding.UTF8.GetString(writer.ToArray());
+                var xml = Encoding.UTF8.GetString(ms.ToArray());
                 return Encoding.UTF8.GetBytes(xml);
             }
             catch (Exception ex)

@@ -19,7 +19,7 @@ namespace Entegrator_Core.Services
         {
             // Tax amount and transaction-currency tax amount both come from SV_tutar, so the two
             // are always equal. A null tax name or code falls back to "KDV" and "0015".
-            TaxSubtotalType taxTotal = new TaxSubtotalType
+            return new TaxSubtotalType
             {
                 TaxableAmount = new TaxableAmountType
                 {
@@ -59,7 +59,6 @@ namespace Entegrator_Core.Services
                     }
                 }
             };
-            return taxTotal;
         }
     }
 }

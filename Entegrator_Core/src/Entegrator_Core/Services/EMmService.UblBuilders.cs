@@ -84,14 +84,14 @@ namespace Entegrator_Core.Services
         {
             // The static note always comes first, followed by free-text notes and then one note
             // per bank account, in list order.
-            List<NoteType> noter = new()
+            List<NoteType> list = new()
             {
                 staticNote
             };
 
             if (notes?.Count > 0)
             {
-                noter.AddRange(notes.Select(n => new NoteType
+                list.AddRange(notes.Select(n => new NoteType
                 {
                     Value = n.aciklama
                 }));
@@ -101,7 +101,7 @@ namespace Entegrator_Core.Services
             {
                 // Each bank account is flattened into a single note of "#KEY: value" fields
                 // separated by " | ".
-                noter.AddRange(bankalar.Select(b => new NoteType
+                list.AddRange(bankalar.Select(b => new NoteType
                 {
                     Value = $@"#BANKAADI:  {b.banka_lk_adi} | " +
                             $@"#SUBEADI:   {b.sube_adi} | " +
@@ -112,7 +112,7 @@ namespace Entegrator_Core.Services
                 }));
             }
 
-            return noter.ToArray();
+            return list.ToArray();
         }
         internal static ExchangeRateType? BuildExchangeRate(DovizCinsiLk belgedvcinsi, string faturadvkodu, decimal? kur, DateTime kurTarihi)
         {
@@ -160,7 +160,7 @@ namespace Entegrator_Core.Services
             {
                 return null;
             }
-            List<PaymentMeansType> tc = new()
+            List<PaymentMeansType> list = new()
             {
                 new()
                 {
@@ -180,7 +180,7 @@ namespace Entegrator_Core.Services
 
             // The list always holds exactly one entry here, so this always returns a one-element
             // array.
-            return tc.Count > 0 ? tc.ToArray() : Array.Empty<PaymentMeansType>();
+            return list.Count > 0 ? list.ToArray() : Array.Empty<PaymentMeansType>();
         }
         internal static PaymentTermsType? BuildPaymentTerms(Odemeler? odemeler)
         {

@@ -20,14 +20,13 @@ namespace Entegrator_Core.Services
     {
         /// <summary>
         /// Maps a document request onto a Turkish UBL InvoiceType and serializes it to UTF-8 bytes
-        /// without a byte order mark. The request is not read-only: the amount-in-words note is
-        /// appended to its note list. Any failure inside surfaces only as the generic exception at
-        /// the end.
+        /// without a byte order mark. The amount-in-words note goes on a copy of the request's note
+        /// list. Any failure inside surfaces as one exception at the end.
         /// </summary>
         private byte[]? CreateXML(CreateDocumentRequest request)
         {
             // Every exception below, including null dereferences on missing request parts, is
-            // replaced by one message. The original exception is not attached.
+            // wrapped in one exception that keeps the original and its message.
             try
             {
                 #region DOĞRU CARİ
@@ -397,10 +396,9 @@ namespace Entegrator_Core.Services
                 // with the XML declaration.
                 var utfEncoder = new System.Text.UTF8Encoding(false);
 
-                // Despite its name this is a byte stream. The writer encodes into it with the
-                // encoder above.
-                using var stringwriter = new MemoryStream();
-                using var sw = new StreamWriter(stringwriter, utfEncoder);
+                // The writer encodes into this byte stream with the encoder above.
+                using var ms = new MemoryStream();
+                using var sw = new StreamWriter(ms, utfEncoder);
 
                 // UblTrNamespaces supplies the namespace prefixes. Without it the serializer would
                 // choose its own.
@@ -411,7 +409,7 @@ namespace Entegrator_Core.Services
 
                 // Decoding and re-encoding as UTF-8 returns the same BOM-less bytes. The returned
                 // array is not the stream's own buffer.
-                var xmlstr = System.Text.Encoding.UTF8.GetString(stringwriter.ToArray());
+                var xmlstr = System.Text.Encoding.UTF8.GetString(ms.ToArray());
                 return System.Text.Encoding.UTF8.GetBytes(xmlstr);
                 
                 #endregion;

@@ -11,7 +11,6 @@ using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Xml.Serialization;
-using UblTr;
 using UblTr.Common;
 
 namespace Entegrator_Core.Services

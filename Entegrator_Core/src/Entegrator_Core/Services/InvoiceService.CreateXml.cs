@@ -32,15 +32,15 @@ namespace Entegrator_Core.Services
                 {
                 // Generate the invoice XML document using the UBL-TR standard (Turkish) format.
                 #region Variables
-                NoteType EArchiveStaticNoteField = new();
+                NoteType staticNote = new();
                 // əlavə qeyd
 
                 // asıl alıcı
                 Cari buyerCustomer = request.belge.belge_taraflari.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.cari;
-                // Ubuyer may be null when the party has no address. Every postal and contact field
+                // buyerAddress may be null when the party has no address. Every postal and contact field
                 // below goes through BuildIf, which is handed this value, so a null address is
                 // handled there.
-                SevkYeri Ubuyer = request.belge.belge_taraflari.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.adres;
+                SevkYeri buyerAddress = request.belge.belge_taraflari.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.adres;
                 // If a party is found but its etiket collection is null, the ?. chain stops only
                 // at the party, and .ToList() would then be called on null.
                 List<Etiket> buyerLabelList = request.belge.belge_taraflari.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.AliciMusteri)?.etiket.ToList();
@@ -53,18 +53,18 @@ namespace Entegrator_Core.Services
                 (PartyNameType partyName, PersonType partyPerson) buyerName = BuildNameOrPerson(buyerCustomer.vergi_kimlik_no, buyerCustomer.tc_kimlik_no, buyerCustomer.unvan, buyerCustomer.adi, buyerCustomer.soyadi);
 
                 // malların gidəcəyi məkan
-                Cari? buyerCustomer2 = request.belge.belge_taraflari.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.SevkYeri)?.cari;
+                Cari? buyerCustomerForAddress = request.belge.belge_taraflari.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.SevkYeri)?.cari;
                 // The address for the delivery-place party is read separately from its cari, so
                 // the two can be present independently.
                 SevkYeri buyerCustomerAdress = request.belge.belge_taraflari.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.SevkYeri)?.adres;
                 // When no SevkYeri party exists, this list is null rather than empty.
                 List<Etiket> buyerLabelListForAddress = request.belge.belge_taraflari.FirstOrDefault(s => s.tarafi.belge_tarafi_lk == BelgeTarafiLk.SevkYeri)?.etiket.ToList();
                 // The delivery-place party is optional, so every member access here uses ?. and
-                // BuildIDtype and BuildPartyName must accept null identifiers and labels.
+                // BuildPartyIdentifications and BuildNameOrPerson must accept null identifiers and labels.
                 // BuyerCustomerParty below is emitted only when this cari exists. An address
                 // without a cari is therefore dropped.
-                PartyIdentificationType[] buyerIDForAddress = BuildPartyIdentifications(buyerCustomer2?.vergi_kimlik_no, buyerCustomer2?.tc_kimlik_no, buyerLabelListForAddress);
-                (PartyNameType partyName, PersonType partyPerson) buyerForAddressName = BuildNameOrPerson(buyerCustomer2?.vergi_kimlik_no, buyerCustomer2?.tc_kimlik_no, buyerCustomer2?.unvan, buyerCustomer2?.adi, buyerCustomer2?.soyadi);
+                PartyIdentificationType[] buyerIDForAddress = BuildPartyIdentifications(buyerCustomerForAddress?.vergi_kimlik_no, buyerCustomerForAddress?.tc_kimlik_no, buyerLabelListForAddress);
+                (PartyNameType partyName, PersonType partyPerson) buyerForAddressName = BuildNameOrPerson(buyerCustomerForAddress?.vergi_kimlik_no, buyerCustomerForAddress?.tc_kimlik_no, buyerCustomerForAddress?.unvan, buyerCustomerForAddress?.adi, buyerCustomerForAddress?.soyadi);
 
 
 
@@ -93,20 +93,20 @@ namespace Entegrator_Core.Services
                 string SummaryCalculationNote = StaticHelpers.MoneyToTextWithCurrencyType(request.belge.belge.odenecek ?? 0, request.belge.belge.doviz_cinsi_lk ?? DovizCinsiLk.TurkLirasi);
                 // The amount-in-words entry goes on a copy of the note list, so calling CreateXML
                 // twice on the same request does not add the note twice. It has to run before
-                // BuildNoteTypes reads the list, or the note would be left out of the document.
+                // BuildNotes reads the list, or the note would be left out of the document.
                 var notlar = request.belge.ekler.notlar.ToList();
                 notlar.Add(new Notlar() { aciklama = SummaryCalculationNote });
 
-                // BankaHesaplar may be null. It is passed straight to BuildNoteTypes, which
+                // BankaHesaplar may be null. It is passed straight to BuildNotes, which
                 // therefore has to accept a null list.
                 List<Banka>? BankaHesaplar = request.belge.firma.banka;
 
 
 
 
-                // EArchiveStaticNoteField is passed in freshly constructed with no fields set. Any
-                // content it carries in the output comes from BuildNoteTypes itself.
-                NoteType[] Note = BuildNotes(EArchiveStaticNoteField, notlar, BankaHesaplar);
+                // staticNote is passed in freshly constructed with no fields set. Any
+                // content it carries in the output comes from BuildNotes itself.
+                NoteType[] Note = BuildNotes(staticNote, notlar, BankaHesaplar);
 
 
                 // GetValueOrDefault turns a missing currency or date into the enum's zero value
@@ -126,7 +126,7 @@ namespace Entegrator_Core.Services
 
                 // Both payment builders read the same Odemeler object, which may be null if the
                 // request carries no payment block.
-                PaymentMeansType[] PaymentMeansX = BuildPaymentMeansIfAny(odemeler);
+                PaymentMeansType[] paymentMeans = BuildPaymentMeansIfAny(odemeler);
 
 
                 PaymentTermsType PaymentTerm = BuildPaymentTermsOrNull(odemeler);
@@ -164,8 +164,8 @@ namespace Entegrator_Core.Services
                     ProfileID = request.belge.belge_profil.ebelge_senaryo_lk_fatura_kodu,
                     ID = $"{request.belge.belge.belge_seri_no}{request.belge.belge.belge_no}",
                     CopyIndicator = false,
-                    IssueDate = request.belge.belge.belge_tarihi is null ? null : (IssueDateType)((DateTime)request.belge.belge.belge_tarihi),
-                    IssueTime = request.belge.belge.belge_tarihi is null ? null : (IssueTimeType)((DateTime)request.belge.belge.belge_tarihi),
+                    IssueDate = request.belge.belge.belge_tarihi is null ? null : (IssueDateType)request.belge.belge.belge_tarihi,
+                    IssueTime = request.belge.belge.belge_tarihi is null ? null : (IssueTimeType)request.belge.belge.belge_tarihi,
                     InvoiceTypeCode = request.belge.belge_profil.ebelge_turu_lk_fatura_kodu,
                     DocumentCurrencyCode = request.belge.belge.doviz_cinsi_lk_fatura_kodu,
                     LineCountNumeric = request.belge.satirlar.Count(),
@@ -195,13 +195,13 @@ namespace Entegrator_Core.Services
                             PartyIdentification = buyerID,
                             PostalAddress = new()
                                 {
-                                StreetName = UBLExtensionHelpers.BuildIf(Ubuyer, v => new StreetNameType { Value = v.adres }),
-                                CitySubdivisionName = UBLExtensionHelpers.BuildIf(Ubuyer, v => new CitySubdivisionNameType { Value = v.ilce_lk_adi }),
-                                CityName = UBLExtensionHelpers.BuildIf(Ubuyer, v => new CityNameType { Value = v.il_lk_adi }),
-                                PostalZone = UBLExtensionHelpers.BuildIf(Ubuyer, v => new PostalZoneType { Value = v.posta_kodu }),
+                                StreetName = UBLExtensionHelpers.BuildIf(buyerAddress, v => new StreetNameType { Value = v.adres }),
+                                CitySubdivisionName = UBLExtensionHelpers.BuildIf(buyerAddress, v => new CitySubdivisionNameType { Value = v.ilce_lk_adi }),
+                                CityName = UBLExtensionHelpers.BuildIf(buyerAddress, v => new CityNameType { Value = v.il_lk_adi }),
+                                PostalZone = UBLExtensionHelpers.BuildIf(buyerAddress, v => new PostalZoneType { Value = v.posta_kodu }),
                                 Country = new()
                                     {
-                                    Name = UBLExtensionHelpers.BuildIf(Ubuyer, v => new NameType1 { Value = v.ulke_lk_adi ?? "Türkiye" })
+                                    Name = UBLExtensionHelpers.BuildIf(buyerAddress, v => new NameType1 { Value = v.ulke_lk_adi ?? "Türkiye" })
                                     }
                                 },
                             PartyTaxScheme = new()
@@ -214,16 +214,16 @@ namespace Entegrator_Core.Services
                             Person = buyerName.partyPerson,
                             Contact = new()
                                 {
-                                Telephone = UBLExtensionHelpers.BuildIf(Ubuyer, v => v.tel_1 is not null ? UBLExtensionHelpers.BuildIf(v.tel_1, (v) => new TelephoneType { Value = v }) : null),
-                                ElectronicMail = UBLExtensionHelpers.BuildIf(Ubuyer, v => v.eposta_1 is not null ? UBLExtensionHelpers.BuildIf(v.eposta_1, (v) => new ElectronicMailType { Value = v }) : null),
-                                Telefax = UBLExtensionHelpers.BuildIf(Ubuyer, v => v.fax_1 is not null ? UBLExtensionHelpers.BuildIf(v.fax_1, (v) => new TelefaxType { Value = v }) : null)
+                                Telephone = UBLExtensionHelpers.BuildIf(buyerAddress, v => v.tel_1 is not null ? UBLExtensionHelpers.BuildIf(v.tel_1, (v) => new TelephoneType { Value = v }) : null),
+                                ElectronicMail = UBLExtensionHelpers.BuildIf(buyerAddress, v => v.eposta_1 is not null ? UBLExtensionHelpers.BuildIf(v.eposta_1, (v) => new ElectronicMailType { Value = v }) : null),
+                                Telefax = UBLExtensionHelpers.BuildIf(buyerAddress, v => v.fax_1 is not null ? UBLExtensionHelpers.BuildIf(v.fax_1, (v) => new TelefaxType { Value = v }) : null)
                                 },
-                            WebsiteURI = UBLExtensionHelpers.BuildIf(Ubuyer, v => v.web_1 is not null ? UBLExtensionHelpers.BuildIf(v.web_1, (v) => new WebsiteURIType { Value = v }) : null),
+                            WebsiteURI = UBLExtensionHelpers.BuildIf(buyerAddress, v => v.web_1 is not null ? UBLExtensionHelpers.BuildIf(v.web_1, (v) => new WebsiteURIType { Value = v }) : null),
                             PartyName = buyerName.partyName
                             }
                         }
                     ,
-                    BuyerCustomerParty = buyerCustomer2 is null ? null : (new()
+                    BuyerCustomerParty = buyerCustomerForAddress is null ? null : (new()
                         {
                         Party = new()
                             {
@@ -243,7 +243,7 @@ namespace Entegrator_Core.Services
                                 {
                                 TaxScheme = new()
                                     {
-                                    Name = UBLExtensionHelpers.BuildIf(buyerCustomer2, v => new NameType1 { Value = v.vergi_daire_lk_adi })
+                                    Name = UBLExtensionHelpers.BuildIf(buyerCustomerForAddress, v => new NameType1 { Value = v.vergi_daire_lk_adi })
                                     }
                                 },
                             Person = buyerForAddressName.partyPerson,
@@ -340,7 +340,7 @@ namespace Entegrator_Core.Services
                             }
                         }],
                     PricingExchangeRate = PricingExchangeRate,
-                    PaymentMeans = PaymentMeansX,
+                    PaymentMeans = paymentMeans,
                     PaymentTerms = PaymentTerm,
                     TaxTotal = [new()
                         {

@@ -17,7 +17,7 @@ namespace Entegrator_Core.Services
             // Assigned inside the WithholdingTaxTotal initializer and read only within that same
             // expression.
             Vergi? vergi;
-            var line = new InvoiceLineType
+            return new InvoiceLineType
             {
                 ID = new IDType { Value = (index + 1).ToString() },
 
@@ -203,8 +203,6 @@ namespace Entegrator_Core.Services
                     },
                 },
             };
-
-            return line;
         }
     }
 }
